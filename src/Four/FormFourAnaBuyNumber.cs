@@ -1,0 +1,1060 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Drawing;
+using NumbersBrowser.Common;
+
+
+namespace NumbersBrowser.Four
+{
+    /// <summary>
+    /// Window that analyses one four-digit number the player chose. It is a single instance shared
+    /// through GetInstance and is hidden rather than closed.
+    /// </summary>
+    public class FormFourAnaBuyNumber : AbstractFourForm
+    {
+        #region 変数等
+
+        private Object gDefaultColor = SystemColors.Control;
+        private Object gHitColor;
+        private Object gMarkColor;
+        private static FormFourAnaBuyNumber formFourAnaBuyNumber = null;
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button btnInNumber;
+        public System.Windows.Forms.TextBox txtKaisu;
+        public System.Windows.Forms.TextBox txtBango1;
+        public System.Windows.Forms.TextBox txtBango2;
+        public System.Windows.Forms.TextBox txtBango3;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox txtYoko;
+        private System.Windows.Forms.GroupBox grpHikaku;
+        private System.Windows.Forms.Button btnMaxKaisu;
+        private System.Windows.Forms.TextBox txtDouitu;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.TextBox txtSlide;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.TextBox txtGoukeiSum;
+        private System.Windows.Forms.DataGridView GridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Kaisu;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Keta1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Keta2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Keta3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Keta4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Status;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox txtStraightSum;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox txtBoxSum;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox txtSum;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txtKisuGusu;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtHighLow;
+        public System.Windows.Forms.TextBox txtBango4;
+        private System.Windows.Forms.Label label7;
+        
+
+        #endregion
+
+
+        #region LOADイベント
+
+        //------//
+        // LOAD //
+        //------//
+        public FormFourAnaBuyNumber()
+        {
+            InitializeComponent();
+        }
+
+
+        /// <summary>
+        /// Closing only hides the window, so the one instance lives on for GetInstance. InitDisp
+        /// runs first so the next opening starts blank and set to the newest draw.
+        /// </summary>
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            InitDisp();
+            e.Cancel = true;
+            this.Hide();
+        }
+
+
+        /// <summary>
+        /// Hands out the one shared instance and creates it on first use. Since OnClosing cancels
+        /// closing, the instance is never disposed by the user closing it.
+        /// </summary>
+        public static FormFourAnaBuyNumber GetInstance()
+        {
+            if (formFourAnaBuyNumber == null)
+            {
+                formFourAnaBuyNumber = new FormFourAnaBuyNumber();
+            }
+            return formFourAnaBuyNumber;
+        }
+
+
+        //------------//
+        // ロードイベント //
+        //------------//
+        private void FormFourAnaBuyNumber_Load(object sender, EventArgs e)
+        {
+            // The title takes its game name from the KBN004_FOUR code.
+            this.Text = "購入数字分析：" + CmnKbn.GetKbnBtrToName("KBN004_FOUR");
+
+            // On load the draw number is the newest one, so comparing with the newest draw again
+            // has nothing to do.
+            this.btnMaxKaisu.Enabled = false;
+
+            //回数を最新回に設定する
+            FourDataList Olist = new FourDataList();
+            //ファイル読み込み
+            if (!Olist.ReadDataFile())
+            {
+                // If the data file cannot be read, txtKaisu stays as it was and the caption is not
+                // set.
+                return;
+            }
+            string strMax = Olist.GetNewest().ToString();
+            this.txtKaisu.Text = strMax;
+
+            // The caption is only filled when empty, so a caption already set by AnalyzeBuyNumber
+            // is kept.
+            if (this.grpHikaku.Text == "")
+            {
+                this.grpHikaku.Text = this.txtKaisu.Text + "回(最新回)の数字と比較";
+            }
+        }
+        #endregion
+
+
+        #region 数字分析
+
+        //--------------//
+        // 購入数字分析 //
+        //--------------//
+        public void AnalyzeBuyNumber()
+        {
+
+            // Colours are read again on every run, so a colour changed in the settings shows up at
+            // the next analysis.
+            InitializeFile IF = new InitializeFile();
+            // メイン画面の各桁の数字クリック部分の背景色使用する
+            this.gHitColor = ChangeArgbStrToColor(IF.ColorAllHit);
+            // メイン画面のマーク数字クリック部分の背景色
+            this.gMarkColor = ChangeArgbStrToColor(IF.ColorAllMark);
+
+            FourDataList Olist = new FourDataList();
+
+            //ファイル読み込み
+            if (!Olist.ReadDataFile())
+            {
+                return;
+            }
+
+            //回数が、最大回数なら最大回数に設定する
+            if (int.Parse(this.txtKaisu.Text) >= Olist.GetNewest())
+            {
+                this.txtKaisu.Text = Olist.GetNewest().ToString();
+                this.grpHikaku.Text = this.txtKaisu.Text + "回(最新回)の数字と比較";
+                this.btnMaxKaisu.Enabled = false;
+            }
+            else
+            {
+                this.grpHikaku.Text = this.txtKaisu.Text + "回の数字と比較";
+                this.btnMaxKaisu.Enabled = true;
+            }
+
+            //数字取得
+            int[] Bango = new int[4];
+            // The boxes are read thousands, hundreds, tens, ones, so Bango[0] is the leftmost
+            // digit.
+            Bango[0] = int.Parse(this.txtBango1.Text);
+            Bango[1] = int.Parse(this.txtBango2.Text);
+            Bango[2] = int.Parse(this.txtBango3.Text);
+            Bango[3] = int.Parse(this.txtBango4.Text);
+
+            int intTmp = 0;
+
+            //奇数-偶数チェック
+            intTmp += CmnUtility.CheckKisuGusu(Bango[0]);
+            intTmp += CmnUtility.CheckKisuGusu(Bango[1]);
+            intTmp += CmnUtility.CheckKisuGusu(Bango[2]);
+            intTmp += CmnUtility.CheckKisuGusu(Bango[3]);
+
+            this.txtKisuGusu.Text = FourCommon.DispKisuGusu(intTmp);
+
+            //LOW-HIGHチェック
+            intTmp = 0;
+            intTmp += CmnUtility.CheckHighLow(Bango[0]);
+            intTmp += CmnUtility.CheckHighLow(Bango[1]);
+            intTmp += CmnUtility.CheckHighLow(Bango[2]);
+            intTmp += CmnUtility.CheckHighLow(Bango[3]);
+
+            this.txtHighLow.Text = FourCommon.DispLowHigh(intTmp);
+
+
+            //横並び同数字チェック
+            intTmp = 0;
+            // Each of the six position pairs is checked once. For example, 1 1 2 3 has one equal
+            // pair and 1 1 1 2 has three.
+            if (Bango[0] == Bango[1])
+            {
+                intTmp++;
+            }
+            if (Bango[0] == Bango[2])
+            {
+                intTmp++;
+            }
+            if (Bango[0] == Bango[3])
+            {
+                intTmp++;
+            }
+            if (Bango[1] == Bango[2])
+            {
+                intTmp++;
+            }
+            if (Bango[1] == Bango[3])
+            {
+                intTmp++;
+            }
+            if (Bango[2] == Bango[3])
+            {
+                intTmp++;
+            }
+            // The pair count is turned into a count of digits. One pair means 2 digits and three
+            // pairs mean 4 (1 1 1 2). Two pairs mean 3. A count of 0 stays 0.
+            if (intTmp > 0 && intTmp < 6)
+            {
+                //余分な分を加算する
+                intTmp++;
+            }
+            this.txtYoko.Text = intTmp.ToString();
+
+            //合計
+            int intSum = 0;
+            // Digit sum, from 0 to 36. For example, 1 2 3 4 gives 10.
+            for (int i = 0; i < 4; i++)
+            {
+                intSum += Bango[i];
+            }
+            this.txtSum.Text = intSum.ToString();
+
+            //前回と同じ・スライド
+            int intKaisu;
+            intKaisu = int.Parse(this.txtKaisu.Text);
+            // When the draw number is 0, the same-digit and slide comparisons are skipped, and
+            // those two boxes keep their earlier text.
+            if (intKaisu != 0)
+            {
+                int intCount = Olist.CheckDouituCount(Bango, intKaisu);
+                this.txtDouitu.Text = intCount.ToString() + "個";
+                int intCount2 = Olist.CheckSlideCount(Bango, intKaisu);
+                this.txtSlide.Text = intCount2.ToString() + "個";
+            }
+
+
+            //過去当選状況
+            int intGokei = 0;
+            int intStraight = 0;
+            int intBox = 0;
+
+            // Rows are cleared first because intGokei is used below as the index of the row just
+            // added. That only holds when counting starts from an empty grid.
+            this.GridView.Rows.Clear();
+            // Every stored draw is checked. A draw can add a straight row, a box row, or both.
+            foreach (FourData Data in Olist.SelectAll())
+            {
+                // ストレート
+                if (Bango[0] == Data.Bango1
+                    && Bango[1] == Data.Bango2
+                    && Bango[2] == Data.Bango3
+                    && Bango[3] == Data.Bango4
+                    )
+                {
+                    intStraight++;
+
+                    this.GridView.Rows.Add(Data.Kaisu, Data.Bango1, Data.Bango2, Data.Bango3, Data.Bango4, CmnKbn.GetKbnBtrToName("KBN005_STRAIGHT"));
+                    // Rows.Add appends, so the new row's index equals intGokei before it is
+                    // incremented. Cells 1 to 4 are the digit columns and cell 0 is the draw
+                    // number. The cast needs gHitColor to hold a Color, which the start of this
+                    // method sets.
+                    GridView.Rows[intGokei].Cells[1].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[2].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[3].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[4].Style.BackColor = (Color)gHitColor;
+
+                    // intGokei must go up only after styling, or the colour lands on the next
+                    // row's index.
+                    intGokei++;
+                }
+
+                // ボックス
+                if (Bango[0] == Data.Bango1 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango4
+                    || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango3 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango3 && Bango[3] == Data.Bango4
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango4
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango1
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango2 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango3 && Bango[3] == Data.Bango1
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango4
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango4
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango1
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango3 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango1
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango1 && Bango[2] == Data.Bango3 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango3
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango3 && Bango[3] == Data.Bango1
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango1 && Bango[3] == Data.Bango2
+                    || Bango[0] == Data.Bango4 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango1
+                    )
+                {
+                    intBox++;
+
+                    this.GridView.Rows.Add(Data.Kaisu, Data.Bango1, Data.Bango2, Data.Bango3, Data.Bango4, CmnKbn.GetKbnBtrToName("KBN005_BOX"));
+                    GridView.Rows[intGokei].Cells[1].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[2].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[3].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[4].Style.BackColor = (Color)gHitColor;
+
+                    intGokei++;
+                }
+            }
+            // The total is the number of rows added, so it equals straight plus box.
+            this.txtStraightSum.Text = intStraight.ToString();
+            this.txtBoxSum.Text = intBox.ToString();
+            this.txtGoukeiSum.Text = intGokei.ToString();
+        }
+
+        # endregion
+
+        /// <summary>
+        /// Resets the comparison to the newest draw and runs the analysis again. AnalyzeBuyNumber
+        /// still needs all four digit boxes filled.
+        /// </summary>
+        private void btnMaxKaisu_Click(object sender, EventArgs e)
+        {
+            //回数を最新回に設定する
+            FourDataList Olist = new FourDataList();
+            //ファイル読み込み
+            if (!Olist.ReadDataFile())
+            {
+                return;
+            }
+            this.txtKaisu.Text = Olist.GetNewest().ToString();
+            this.grpHikaku.Text = this.txtKaisu.Text + "回(最新回)の数字と比較";
+            //再度数字分析する
+            this.AnalyzeBuyNumber();
+        }
+
+        /// <summary>
+        /// Blanks every input and result field, then sets the draw number and caption to the newest
+        /// draw. If the file cannot be read, txtKaisu stays empty.
+        /// </summary>
+        private void InitDisp()
+        {
+            //数字
+            this.txtBango1.Text = "";
+            this.txtBango2.Text = "";
+            this.txtBango3.Text = "";
+            this.txtBango4.Text = "";
+            // txtKaisu is hidden, so it is only ever set from code.
+            this.txtKaisu.Text = "";
+
+            //横並び同数字
+            this.txtYoko.Text = "";
+            //奇数-偶数
+            this.txtKisuGusu.Text = "";
+            //LOW-HIGH
+            this.txtHighLow.Text = "";
+            //合計
+            this.txtSum.Text = "";
+
+            //前回と同じ
+            this.txtDouitu.Text = "";
+
+            //スライド
+            this.txtSlide.Text = "";
+
+            //過去当選回(グリッドビュー)
+            this.GridView.Rows.Clear();
+            //過去当選回-ストレート
+            this.txtStraightSum.Text = "";
+            //過去当選回-BOX
+            this.txtBoxSum.Text = "";
+            //過去当選回-合計
+            this.txtGoukeiSum.Text = "";
+
+            // 最新回で初期化
+            FourDataList Olist = new FourDataList();
+            //ファイル読み込み
+            if (!Olist.ReadDataFile())
+            {
+                return;
+            }
+            string strMax = Olist.GetNewest().ToString();
+            this.txtKaisu.Text = strMax;
+
+            this.grpHikaku.Text = this.txtKaisu.Text + "回(最新回)の数字と比較";
+
+            this.btnMaxKaisu.Enabled = false;
+        }
+
+        private void btnInNumber_Click(object sender, EventArgs e)
+        {
+            // The dialog gets this form and the current digits. When it closes, only this form's
+            // own digit boxes are checked.
+            FormFourSelectNumberSingle calFormSelectNumberSingle = new FormFourSelectNumberSingle(this, 1);
+            calFormSelectNumberSingle.txtBango1.Text = this.txtBango1.Text;
+            calFormSelectNumberSingle.txtBango2.Text = this.txtBango2.Text;
+            calFormSelectNumberSingle.txtBango3.Text = this.txtBango3.Text;
+            calFormSelectNumberSingle.txtBango4.Text = this.txtBango4.Text;
+
+            calFormSelectNumberSingle.ShowDialog();
+            // ShowDialog does not dispose a modal form, so it is disposed here.
+            calFormSelectNumberSingle.Dispose();
+
+            // If all four boxes are still empty, there is nothing to analyse and int.Parse in
+            // AnalyzeBuyNumber would throw. Only the case where all four are empty returns here.
+            if (this.txtBango1.Text == "" && this.txtBango2.Text == "" && this.txtBango3.Text == "" && this.txtBango4.Text == "")
+            {
+                return;
+            }
+            else
+            {
+                //購入番号分析
+                this.AnalyzeBuyNumber();
+            }
+        }
+
+
+        #region 閉じるマーク無効化&コンポーネントの後始末
+
+        /// <summary>
+        /// Frees the designer components along with the form.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txtBango4 = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.btnInNumber = new System.Windows.Forms.Button();
+            this.txtKaisu = new System.Windows.Forms.TextBox();
+            this.txtBango1 = new System.Windows.Forms.TextBox();
+            this.txtBango2 = new System.Windows.Forms.TextBox();
+            this.txtBango3 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.txtYoko = new System.Windows.Forms.TextBox();
+            this.grpHikaku = new System.Windows.Forms.GroupBox();
+            this.btnMaxKaisu = new System.Windows.Forms.Button();
+            this.txtDouitu = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.txtSlide = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.txtGoukeiSum = new System.Windows.Forms.TextBox();
+            this.GridView = new System.Windows.Forms.DataGridView();
+            this.Kaisu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Keta1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Keta2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Keta3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Keta4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Status = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.label15 = new System.Windows.Forms.Label();
+            this.txtStraightSum = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txtBoxSum = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtSum = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txtKisuGusu = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtHighLow = new System.Windows.Forms.TextBox();
+
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLine)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.grpHikaku.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pictureBoxLine
+            // 
+            this.pictureBoxLine.Location = new System.Drawing.Point(-1, -1);
+            this.pictureBoxLine.Size = new System.Drawing.Size(430, 25);
+
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.groupBox1.Controls.Add(this.txtBango4);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.btnInNumber);
+            this.groupBox1.Controls.Add(this.txtKaisu);
+            this.groupBox1.Controls.Add(this.txtBango1);
+            this.groupBox1.Controls.Add(this.txtBango2);
+            this.groupBox1.Controls.Add(this.txtBango3);
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Location = new System.Drawing.Point(12, 30);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(365, 57);
+            this.groupBox1.TabIndex = 5;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "対象数字";
+            // 
+            // txtBango4
+            // 
+            this.txtBango4.BackColor = System.Drawing.SystemColors.Control;
+            this.txtBango4.Location = new System.Drawing.Point(170, 32);
+            this.txtBango4.MaxLength = 1;
+            this.txtBango4.Name = "txtBango4";
+            this.txtBango4.ReadOnly = true;
+            this.txtBango4.Size = new System.Drawing.Size(35, 19);
+            this.txtBango4.TabIndex = 50;
+            this.txtBango4.TabStop = false;
+            this.txtBango4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(26, 14);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(17, 12);
+            this.label7.TabIndex = 51;
+            this.label7.Text = "千";
+            // 
+            // btnInNumber
+            // 
+            this.btnInNumber.Location = new System.Drawing.Point(291, 28);
+            this.btnInNumber.Name = "btnInNumber";
+            this.btnInNumber.Size = new System.Drawing.Size(43, 23);
+            this.btnInNumber.TabIndex = 49;
+            this.btnInNumber.Text = "選択";
+            this.btnInNumber.UseVisualStyleBackColor = true;
+            this.btnInNumber.Click += new System.EventHandler(this.btnInNumber_Click);
+            // 
+            // txtKaisu
+            // 
+            this.txtKaisu.BackColor = System.Drawing.Color.White;
+            this.txtKaisu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtKaisu.Location = new System.Drawing.Point(325, 30);
+            this.txtKaisu.MaxLength = 2;
+            this.txtKaisu.Name = "txtKaisu";
+            this.txtKaisu.Size = new System.Drawing.Size(35, 19);
+            this.txtKaisu.TabIndex = 48;
+            this.txtKaisu.TabStop = false;
+            this.txtKaisu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtKaisu.Visible = false;
+            // 
+            // txtBango1
+            // 
+            this.txtBango1.BackColor = System.Drawing.SystemColors.Control;
+            this.txtBango1.Location = new System.Drawing.Point(17, 32);
+            this.txtBango1.MaxLength = 1;
+            this.txtBango1.Name = "txtBango1";
+            this.txtBango1.ReadOnly = true;
+            this.txtBango1.Size = new System.Drawing.Size(35, 19);
+            this.txtBango1.TabIndex = 1;
+            this.txtBango1.TabStop = false;
+            this.txtBango1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txtBango2
+            // 
+            this.txtBango2.BackColor = System.Drawing.SystemColors.Control;
+            this.txtBango2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtBango2.Location = new System.Drawing.Point(66, 32);
+            this.txtBango2.MaxLength = 1;
+            this.txtBango2.Name = "txtBango2";
+            this.txtBango2.ReadOnly = true;
+            this.txtBango2.Size = new System.Drawing.Size(35, 19);
+            this.txtBango2.TabIndex = 2;
+            this.txtBango2.TabStop = false;
+            this.txtBango2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // txtBango3
+            // 
+            this.txtBango3.BackColor = System.Drawing.SystemColors.Control;
+            this.txtBango3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtBango3.Location = new System.Drawing.Point(117, 32);
+            this.txtBango3.MaxLength = 1;
+            this.txtBango3.Name = "txtBango3";
+            this.txtBango3.ReadOnly = true;
+            this.txtBango3.Size = new System.Drawing.Size(35, 19);
+            this.txtBango3.TabIndex = 3;
+            this.txtBango3.TabStop = false;
+            this.txtBango3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(180, 14);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(17, 12);
+            this.label6.TabIndex = 44;
+            this.label6.Text = "一";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(128, 14);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(17, 12);
+            this.label5.TabIndex = 43;
+            this.label5.Text = "十";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(76, 14);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(17, 12);
+            this.label4.TabIndex = 42;
+            this.label4.Text = "百";
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBox2.Controls.Add(this.label20);
+            this.groupBox2.Controls.Add(this.txtYoko);
+            this.groupBox2.Controls.Add(this.grpHikaku);
+            this.groupBox2.Controls.Add(this.groupBox3);
+            this.groupBox2.Controls.Add(this.label3);
+            this.groupBox2.Controls.Add(this.txtSum);
+            this.groupBox2.Controls.Add(this.label2);
+            this.groupBox2.Controls.Add(this.txtKisuGusu);
+            this.groupBox2.Controls.Add(this.label1);
+            this.groupBox2.Controls.Add(this.txtHighLow);
+            this.groupBox2.Location = new System.Drawing.Point(12, 93);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(365, 377);
+            this.groupBox2.TabIndex = 6;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "分析結果";
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.Location = new System.Drawing.Point(25, 21);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(84, 12);
+            this.label20.TabIndex = 62;
+            this.label20.Text = "横並び同じ数字";
+            // 
+            // txtYoko
+            // 
+            this.txtYoko.BackColor = System.Drawing.Color.White;
+            this.txtYoko.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtYoko.Location = new System.Drawing.Point(17, 36);
+            this.txtYoko.MaxLength = 2;
+            this.txtYoko.Name = "txtYoko";
+            this.txtYoko.ReadOnly = true;
+            this.txtYoko.Size = new System.Drawing.Size(95, 19);
+            this.txtYoko.TabIndex = 61;
+            this.txtYoko.TabStop = false;
+            this.txtYoko.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // grpHikaku
+            // 
+            this.grpHikaku.Controls.Add(this.btnMaxKaisu);
+            this.grpHikaku.Controls.Add(this.txtDouitu);
+            this.grpHikaku.Controls.Add(this.label19);
+            this.grpHikaku.Controls.Add(this.txtSlide);
+            this.grpHikaku.Controls.Add(this.label11);
+            this.grpHikaku.Location = new System.Drawing.Point(6, 65);
+            this.grpHikaku.Name = "grpHikaku";
+            this.grpHikaku.Size = new System.Drawing.Size(352, 66);
+            this.grpHikaku.TabIndex = 3;
+            this.grpHikaku.TabStop = false;
+            // 
+            // btnMaxKaisu
+            // 
+            this.btnMaxKaisu.Location = new System.Drawing.Point(197, 28);
+            this.btnMaxKaisu.Name = "btnMaxKaisu";
+            this.btnMaxKaisu.Size = new System.Drawing.Size(94, 26);
+            this.btnMaxKaisu.TabIndex = 63;
+            this.btnMaxKaisu.Text = "最新回と比較";
+            this.btnMaxKaisu.UseVisualStyleBackColor = true;
+            this.btnMaxKaisu.Click += new System.EventHandler(this.btnMaxKaisu_Click);
+            // 
+            // txtDouitu
+            // 
+            this.txtDouitu.BackColor = System.Drawing.Color.White;
+            this.txtDouitu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtDouitu.Location = new System.Drawing.Point(11, 35);
+            this.txtDouitu.MaxLength = 2;
+            this.txtDouitu.Name = "txtDouitu";
+            this.txtDouitu.ReadOnly = true;
+            this.txtDouitu.Size = new System.Drawing.Size(84, 19);
+            this.txtDouitu.TabIndex = 60;
+            this.txtDouitu.TabStop = false;
+            this.txtDouitu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Location = new System.Drawing.Point(13, 20);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(82, 12);
+            this.label19.TabIndex = 61;
+            this.label19.Text = "前回と同じ数字";
+            // 
+            // txtSlide
+            // 
+            this.txtSlide.BackColor = System.Drawing.Color.White;
+            this.txtSlide.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtSlide.Location = new System.Drawing.Point(101, 35);
+            this.txtSlide.MaxLength = 2;
+            this.txtSlide.Name = "txtSlide";
+            this.txtSlide.ReadOnly = true;
+            this.txtSlide.Size = new System.Drawing.Size(85, 19);
+            this.txtSlide.TabIndex = 58;
+            this.txtSlide.TabStop = false;
+            this.txtSlide.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(111, 20);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(64, 12);
+            this.label11.TabIndex = 59;
+            this.label11.Text = "スライド数字";
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.groupBox3.Controls.Add(this.label18);
+            this.groupBox3.Controls.Add(this.txtGoukeiSum);
+            this.groupBox3.Controls.Add(this.GridView);
+            this.groupBox3.Controls.Add(this.label15);
+            this.groupBox3.Controls.Add(this.txtStraightSum);
+            this.groupBox3.Controls.Add(this.label17);
+            this.groupBox3.Controls.Add(this.label16);
+            this.groupBox3.Controls.Add(this.txtBoxSum);
+            this.groupBox3.Location = new System.Drawing.Point(6, 137);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(352, 234);
+            this.groupBox3.TabIndex = 4;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "過去当選回数";
+            // 
+            // label18
+            // 
+            this.label18.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(123, 212);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(77, 12);
+            this.label18.TabIndex = 72;
+            this.label18.Text = "当選回数合計";
+            // 
+            // txtGoukeiSum
+            // 
+            this.txtGoukeiSum.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.txtGoukeiSum.BackColor = System.Drawing.Color.White;
+            this.txtGoukeiSum.Location = new System.Drawing.Point(310, 209);
+            this.txtGoukeiSum.Name = "txtGoukeiSum";
+            this.txtGoukeiSum.ReadOnly = true;
+            this.txtGoukeiSum.Size = new System.Drawing.Size(36, 19);
+            this.txtGoukeiSum.TabIndex = 70;
+            this.txtGoukeiSum.TabStop = false;
+            this.txtGoukeiSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // GridView
+            // 
+            this.GridView.AllowUserToAddRows = false;
+            this.GridView.AllowUserToDeleteRows = false;
+            this.GridView.AllowUserToResizeColumns = false;
+            this.GridView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.GridView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.GridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Kaisu,
+            this.Keta1,
+            this.Keta2,
+            this.Keta3,
+            this.Keta4,
+            this.Status});
+            this.GridView.Location = new System.Drawing.Point(6, 18);
+            this.GridView.Name = "GridView";
+            this.GridView.ReadOnly = true;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.GridView.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.GridView.RowHeadersWidth = 21;
+            this.GridView.RowTemplate.Height = 21;
+            this.GridView.Size = new System.Drawing.Size(340, 169);
+            this.GridView.StandardTab = true;
+            this.GridView.TabIndex = 12;
+            // 
+            // Kaisu
+            // 
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Kaisu.DefaultCellStyle = dataGridViewCellStyle3;
+            this.Kaisu.HeaderText = "回数";
+            this.Kaisu.Name = "Kaisu";
+            this.Kaisu.ReadOnly = true;
+            this.Kaisu.Width = 60;
+            // 
+            // Keta1
+            // 
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Keta1.DefaultCellStyle = dataGridViewCellStyle4;
+            this.Keta1.HeaderText = "1";
+            this.Keta1.Name = "Keta1";
+            this.Keta1.ReadOnly = true;
+            this.Keta1.Width = 40;
+            // 
+            // Keta2
+            // 
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Keta2.DefaultCellStyle = dataGridViewCellStyle5;
+            this.Keta2.HeaderText = "2";
+            this.Keta2.Name = "Keta2";
+            this.Keta2.ReadOnly = true;
+            this.Keta2.Width = 40;
+            // 
+            // Keta3
+            // 
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Keta3.DefaultCellStyle = dataGridViewCellStyle6;
+            this.Keta3.HeaderText = "3";
+            this.Keta3.Name = "Keta3";
+            this.Keta3.ReadOnly = true;
+            this.Keta3.Width = 40;
+            // 
+            // Keta4
+            // 
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Keta4.DefaultCellStyle = dataGridViewCellStyle7;
+            this.Keta4.HeaderText = "4";
+            this.Keta4.Name = "Keta4";
+            this.Keta4.ReadOnly = true;
+            this.Keta4.Width = 40;
+            // 
+            // Status
+            // 
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.Status.DefaultCellStyle = dataGridViewCellStyle8;
+            this.Status.HeaderText = "当選状況";
+            this.Status.Name = "Status";
+            this.Status.ReadOnly = true;
+            this.Status.Width = 80;
+            // 
+            // label15
+            // 
+            this.label15.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(315, 195);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(29, 12);
+            this.label15.TabIndex = 71;
+            this.label15.Text = "合計";
+            // 
+            // txtStraightSum
+            // 
+            this.txtStraightSum.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.txtStraightSum.BackColor = System.Drawing.Color.White;
+            this.txtStraightSum.Location = new System.Drawing.Point(206, 209);
+            this.txtStraightSum.Name = "txtStraightSum";
+            this.txtStraightSum.ReadOnly = true;
+            this.txtStraightSum.Size = new System.Drawing.Size(36, 19);
+            this.txtStraightSum.TabIndex = 62;
+            this.txtStraightSum.TabStop = false;
+            this.txtStraightSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label17
+            // 
+            this.label17.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(200, 195);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(49, 12);
+            this.label17.TabIndex = 60;
+            this.label17.Text = "ストレート";
+            // 
+            // label16
+            // 
+            this.label16.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.label16.AutoSize = true;
+            this.label16.Location = new System.Drawing.Point(255, 195);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(39, 12);
+            this.label16.TabIndex = 61;
+            this.label16.Text = "ボックス";
+            // 
+            // txtBoxSum
+            // 
+            this.txtBoxSum.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom));
+            this.txtBoxSum.BackColor = System.Drawing.Color.White;
+            this.txtBoxSum.Location = new System.Drawing.Point(255, 209);
+            this.txtBoxSum.Name = "txtBoxSum";
+            this.txtBoxSum.ReadOnly = true;
+            this.txtBoxSum.Size = new System.Drawing.Size(36, 19);
+            this.txtBoxSum.TabIndex = 63;
+            this.txtBoxSum.TabStop = false;
+            this.txtBoxSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(294, 21);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(29, 12);
+            this.label3.TabIndex = 54;
+            this.label3.Text = "合計";
+            // 
+            // txtSum
+            // 
+            this.txtSum.BackColor = System.Drawing.Color.White;
+            this.txtSum.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtSum.Location = new System.Drawing.Point(283, 36);
+            this.txtSum.MaxLength = 2;
+            this.txtSum.Name = "txtSum";
+            this.txtSum.ReadOnly = true;
+            this.txtSum.Size = new System.Drawing.Size(51, 19);
+            this.txtSum.TabIndex = 3;
+            this.txtSum.TabStop = false;
+            this.txtSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(130, 21);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(59, 12);
+            this.label2.TabIndex = 52;
+            this.label2.Text = "奇数-偶数";
+            // 
+            // txtKisuGusu
+            // 
+            this.txtKisuGusu.BackColor = System.Drawing.Color.White;
+            this.txtKisuGusu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtKisuGusu.Location = new System.Drawing.Point(128, 36);
+            this.txtKisuGusu.MaxLength = 2;
+            this.txtKisuGusu.Name = "txtKisuGusu";
+            this.txtKisuGusu.ReadOnly = true;
+            this.txtKisuGusu.Size = new System.Drawing.Size(61, 19);
+            this.txtKisuGusu.TabIndex = 1;
+            this.txtKisuGusu.TabStop = false;
+            this.txtKisuGusu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(204, 21);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(61, 12);
+            this.label1.TabIndex = 50;
+            this.label1.Text = "LOW-HIGH";
+            // 
+            // txtHighLow
+            // 
+            this.txtHighLow.BackColor = System.Drawing.Color.White;
+            this.txtHighLow.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtHighLow.Location = new System.Drawing.Point(205, 36);
+            this.txtHighLow.MaxLength = 2;
+            this.txtHighLow.Name = "txtHighLow";
+            this.txtHighLow.ReadOnly = true;
+            this.txtHighLow.Size = new System.Drawing.Size(62, 19);
+            this.txtHighLow.TabIndex = 2;
+            this.txtHighLow.TabStop = false;
+            this.txtHighLow.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+
+            // 
+            // FormFourAnaBuyNumber
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(420, 508);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Name = "FormFourAnaBuyNumber";
+            this.Text = "FormFourAnaBuyNumber";
+            this.Load += new System.EventHandler(this.FormFourAnaBuyNumber_Load);
+
+            this.Controls.SetChildIndex(this.pictureBoxLine, 0);
+            this.Controls.SetChildIndex(this.groupBox2, 0);
+            this.Controls.SetChildIndex(this.groupBox1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLine)).EndInit();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.grpHikaku.ResumeLayout(false);
+            this.grpHikaku.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GridView)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}
