@@ -29,6 +29,7 @@ namespace NumbersBrowser.Common
             { "MSG018", "情報", "予想条件に一致する数字が見つかりませんでした。" + "\n" + "予想条件の組み合わせによっては予想できないことがあります。" },
             { "MSG019", "情報", "処理を中止しました。見つかった数字のみ{0}します。" },
             { "MSG020", "警告", "{0}個までしか選択できません。" },
+            { "MSG021", "警告", "入れる数字がはずす数字にも入力されています。" },
             { "MSG022", "警告", "表示されていない結果にチェックがついています。" },
             { "MSG025", "警告", "{0}が複数選択されています。" },
             { "MSG026", "警告", "購入データは最大5個までしか選択できません。" },
@@ -46,7 +47,7 @@ namespace NumbersBrowser.Common
         /// </summary>
         /// <param name="msgID">メッセージID</param>
         /// <param name="args">置き換え文字列、メッセージに存在しない場合はnull</param>
-        public static int ShowMsg(string msgID, string[] args)
+        public static int ShowMsg(string msgID, params string[] args)
         {
             string kbn = "";
             string strMsg = "";

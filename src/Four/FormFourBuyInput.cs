@@ -299,11 +299,8 @@ namespace NumbersBrowser.Four
                     msgStr = tmpKaisu.ToString() + "回～" + maxKaisu.ToString() + "回として登録";
                 }
 
-                // The confirmation dialog is read inverted here: an OK result is treated as the
-                // cancel path and stops before anything is written, so any other result proceeds
-                // to save. Changing either the dialog buttons behind MSG006 or this comparison
-                // alone would flip whether confirming saves or discards the entry.
-                if (CmnMessage.ShowMsg("MSG006", new string[] { msgStr }) == DialogResult.OK)
+                // MSG006 returns 1 for No: that cancels before anything is written.
+                if (CmnMessage.ShowMsg("MSG006", new string[] { msgStr }) == 1)
                 {
                     CmnMessage.ShowMsg("MSG013", new string[] { "キャンセル" });
                     return;

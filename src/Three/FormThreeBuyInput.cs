@@ -342,7 +342,7 @@ namespace NumbersBrowser.Three {
 				}
 
 				//登録確認
-				if (CmnMessage.ShowMsg("MSG006", kaisuDisp) == DialogResult.OK) {
+				if (CmnMessage.ShowMsg("MSG006", kaisuDisp) == 1) {
 					CmnMessage.ShowMsg("MSG013", "キャンセル");
 					return;
 				}

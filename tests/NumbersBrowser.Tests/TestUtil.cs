@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NumbersBrowser.Common;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NumbersBrowser.Tests
+{
+    /// <summary>
+    /// Helpers: a data folder for each test, access to the forms' private members, and an
+    /// answer for every modal dialog that a handler opens.
+    /// </summary>
+    public abstract class TestUtil : IDisposable
+    {
+        protected readonly string Dir;
+
+        /// <summary>The messages and dialog titles shown during the last WithDialogs call.</summary>
+        protected readonly List<string> Shown = new List<string>();
+
+        protected TestUtil()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "nbtest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            string shipped = AppDomain.CurrentDomain.BaseDirectory;
+            File.Copy(Path.Combine(shipped, "NB.ini"), Path.Combine(Dir, "NB.ini"));
+            File.Copy(Path.Combine(shipped, "NBDataThree.dat"), Path.Combine(Dir, "NBDataThree.dat"));
+            CmnConst.FILE_PATH = Dir + "\\";
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            Directory.Delete(Dir, true);
+        }
+
+        protected string DataFile(string name)
+        {
+            return Path.Combine(Dir, name);
+        }
+
+        /// <summary>Writes the draws "kaisu,yyyyMMdd,digits" with amounts derived from the draw.</summary>
+        protected void WriteThreeDraws(params string[] draws)
+        {
+            File.WriteAllLines(DataFile("NBDataThree.dat"), draws.Select(d =>
+            {
+                string[] v = d.Split(',');
+                string digits = string.Join(",", v[2].Select(c => c.ToString()));
+                return v[0] + "," + v[1] + "," + digits + ",90000,10,15000,20,45000,30,7500,40,9000,50";
+            }));
+        }
+
+        protected void WriteFourDraws(params string[] draws)
+        {
+            File.WriteAllLines(DataFile("NBDataFour.dat"), draws.Select(d =>
+            {
+                string[] v = d.Split(',');
+                string digits = string.Join(",", v[2].Select(c => c.ToString()));
+                return v[0] + "," + v[1] + "," + digits + ",900000,10,37500,20,450000,30,18750,40";
+            }));
+        }
+
+        protected static T Get<T>(object target, string name)
+        {
+            return (T)FindField(target.GetType(), name).GetValue(target);
+        }
+
+        protected static void Set(object target, string name, object value)
+        {
+            FindField(target.GetType(), name).SetValue(target, value);
+        }
+
+        protected static string Text(object target, string name)
+        {
+            return Get<Control>(target, name).Text;
+        }
+
+        protected static void SetText(object target, string name, string value)
+        {
+            Get<Control>(target, name).Text = value;
+        }
+
+        protected static object Call(object target, string name, params object[] args)
+        {
+            MethodInfo method = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                return method.Invoke(target, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Calls the handler of a control's event, e.g. Click(form, "btnOK_Click").</summary>
+        protected static void Click(object target, string handler)
+        {
+            Call(target, handler, null, EventArgs.Empty);
+        }
+
+        private static FieldInfo FindField(Type type, string name)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                {
+                    return field;
+                }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>
+        /// Runs the action; each modal dialog it opens is recorded in Shown (a message box by its
+        /// text, another form by its type name) and handed to answer, which closes it. By default
+        /// a message box is answered Yes and a form is closed.
+        /// </summary>
+        protected void WithDialogs(Action action, Func<Form, DialogResult> answer = null)
+        {
+            Shown.Clear();
+            HashSet<Form> handled = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 30 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Modal || !form.Visible || !handled.Add(form))
+                    {
+                        continue;
+                    }
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Shown.Add(text != null ? (string)text.GetValue(form) : form.GetType().Name);
+                    DialogResult result = answer != null ? answer(form) : DialogResult.Yes;
+                    if (text != null || result != DialogResult.None)
+                    {
+                        form.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+    }
+}
