@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using NumbersBrowser.Common;
@@ -31,8 +33,51 @@ namespace NumbersBrowser.Tests
             CmnConst.FILE_PATH = Dir + "\\";
         }
 
+        private Process server;
+
+        /// <summary>
+        /// Starts the stand-in data server with the options given and sends the program's web
+        /// requests to it, as http_proxy does when the program runs.
+        /// </summary>
+        protected void StartServer(params string[] options)
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NumbersServer.exe");
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + string.Join(" ", options.Select(o => "\"" + o + "\"")))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            server = Process.Start(info);
+            string port = server.StandardOutput.ReadLine().Split(':').Last();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+        }
+
+        /// <summary>The stand-in's draws of one game as the lines of its .dat file.</summary>
+        protected static string[] ServedDraws(int game)
+        {
+            return File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "draws.csv"))
+                .Where(l => l.StartsWith(game + ","))
+                .Select(l =>
+                {
+                    string[] v = l.Split(',');
+                    List<string> fields = new List<string> { v[1], v[2] };
+                    fields.AddRange(v[3].Select(c => c.ToString()));
+                    for (int i = 4; i < v.Length; i += 2)
+                    {
+                        fields.Add(v[i + 1]);
+                        fields.Add(v[i]);
+                    }
+                    return string.Join(",", fields);
+                }).ToArray();
+        }
+
         public virtual void Dispose()
         {
+            if (server != null)
+            {
+                server.Kill();
+                server.Dispose();
+            }
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
