@@ -292,9 +292,6 @@ namespace NumbersBrowser.Four
                 lstPrintCnt++;
 
             }
-            // This Graphics object comes from the print event arguments rather than being created
-            // here.
-            g.Dispose();
 
         }
 
@@ -367,7 +364,6 @@ namespace NumbersBrowser.Four
 
             }
 
-            g.Dispose();
 
         }
 

@@ -286,8 +286,6 @@ namespace NumbersBrowser.Three
      this.lstPrintCnt++;
     }
    }
-   // Disposes the Graphics supplied by the print event. The brush is not disposed here.
-   g.Dispose ();
   }
 
   /// <summary>
@@ -337,7 +335,6 @@ namespace NumbersBrowser.Three
     g.FillRectangle (bkBrush , xPosition , yPosition , PRINT_SIZE_YOKO , PRINT_SIZE_TATE);
    }
 
-   g.Dispose ();
   }
 
   /// <summary>

@@ -163,6 +163,28 @@ namespace NumbersBrowser.Tests
             throw new MissingFieldException(name);
         }
 
+        /// <summary>Answers a colour dialog (as OpenColorDialog shows it) with the colour given.</summary>
+        protected static DialogResult PickColor(Form dialog, System.Drawing.Color color)
+        {
+            ((ColorDialog)Get<CommonDialog>(dialog, "owner")).Color = color;
+            return DialogResult.OK;
+        }
+
+        /// <summary>Opens a form as MainForm does and answers what its Load shows.</summary>
+        protected T Open<T>(T form) where T : Form
+        {
+            WithDialogs(() => form.Show());
+            return form;
+        }
+
+        /// <summary>Starts the program's main window and opens a screen with one of its buttons.</summary>
+        protected T OpenFromMain<T>(string button) where T : Form
+        {
+            NumbersBrowser.Numbers.MainForm main = Open(new NumbersBrowser.Numbers.MainForm());
+            WithDialogs(() => Click(main, button));
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
         /// <summary>
         /// Runs the action; each modal dialog it opens is recorded in Shown (a message box by its
         /// text, another form by its type name) and handed to answer, which closes it. By default
@@ -171,7 +193,15 @@ namespace NumbersBrowser.Tests
         protected void WithDialogs(Action action, Func<Form, DialogResult> answer = null)
         {
             Shown.Clear();
-            HashSet<Form> handled = new HashSet<Form>();
+            Answering(action, new HashSet<Form>(), answer);
+        }
+
+        /// <summary>
+        /// A timer does not tick again while its handler runs, so an answer that opens another
+        /// dialog runs under a timer of its own.
+        /// </summary>
+        private void Answering(Action action, HashSet<Form> handled, Func<Form, DialogResult> answer)
+        {
             Timer timer = new Timer { Interval = 30 };
             timer.Tick += delegate
             {
@@ -183,7 +213,11 @@ namespace NumbersBrowser.Tests
                     }
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     Shown.Add(text != null ? (string)text.GetValue(form) : form.GetType().Name);
-                    DialogResult result = answer != null ? answer(form) : DialogResult.Yes;
+                    DialogResult result = DialogResult.Yes;
+                    if (answer != null)
+                    {
+                        Answering(() => result = answer(form), handled, answer);
+                    }
                     if (text != null || result != DialogResult.None)
                     {
                         form.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
