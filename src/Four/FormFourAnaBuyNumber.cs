@@ -231,13 +231,10 @@ namespace NumbersBrowser.Four
             {
                 intTmp++;
             }
-            // The pair count is turned into a count of digits. One pair means 2 digits and three
-            // pairs mean 4 (1 1 1 2). Two pairs mean 3. A count of 0 stays 0.
-            if (intTmp > 0 && intTmp < 6)
-            {
-                //余分な分を加算する
-                intTmp++;
-            }
+            // The pair count is turned into the count of digits that share their value: one pair
+            // means 2 digits, two pairs 4 (1 1 2 2), three pairs 3 (1 1 1 2) and six pairs 4
+            // (1 1 1 1). A count of 0 stays 0.
+            intTmp = new int[] { 0, 2, 4, 3, 0, 0, 4 }[intTmp];
             this.txtYoko.Text = intTmp.ToString();
 
             //合計

@@ -632,6 +632,7 @@ namespace NumbersBrowser.Numbers
             if (param[0] == CmnKbn.GetKbnBtrToName("KBN004_THREE")) {
                 //購入数字分析画面を起動する
                 Three.FormThreeAnaBuyNumber customWin = Three.FormThreeAnaBuyNumber.GetInstance();
+                customWin.Show();
                 //回数は前回にしたい
                 int kaisu = int.Parse(param[1]) - 1;
                 customWin.txtKaisu.Text = kaisu.ToString();
@@ -639,7 +640,6 @@ namespace NumbersBrowser.Numbers
                 customWin.txtBango2.Text = param[3];
                 customWin.txtBango3.Text = param[4];
                 customWin.AnalyzeBuyNumber();
-                customWin.Show();
                 // A window that was minimized is restored before it is activated, otherwise
                 // Activate would leave it out of view.
                 if (customWin.WindowState == FormWindowState.Minimized) {
@@ -651,6 +651,7 @@ namespace NumbersBrowser.Numbers
             if (param[0] == CmnKbn.GetKbnBtrToName("KBN004_FOUR")) {
                 //購入数字分析画面を起動する
                 Four.FormFourAnaBuyNumber customWin = Four.FormFourAnaBuyNumber.GetInstance();
+                customWin.Show();
                 //回数は前回にしたい
                 int kaisu = int.Parse(param[1]) - 1;
                 customWin.txtKaisu.Text = kaisu.ToString();
@@ -659,7 +660,6 @@ namespace NumbersBrowser.Numbers
                 customWin.txtBango3.Text = param[4];
                 customWin.txtBango4.Text = param[5];
                 customWin.AnalyzeBuyNumber();
-                customWin.Show();
                 if (customWin.WindowState == FormWindowState.Minimized) {
                     customWin.WindowState = FormWindowState.Normal;
                 }
