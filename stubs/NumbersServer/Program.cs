@@ -116,6 +116,7 @@ namespace NumbersServer
                 {
                     stream.Write(body, 0, body.Length);
                 }
+                client.Client.Shutdown(SocketShutdown.Send);
             }
         }
 
