@@ -20,7 +20,7 @@ namespace NumbersBrowser.Tests
         {
             Assert.Equal(ServedDraws(3), File.ReadAllLines(DataFile("NBDataThree.dat")));
             Assert.Equal(ServedDraws(4), File.ReadAllLines(DataFile("NBDataFour.dat")));
-            Assert.Equal("5830", Text(form, "txtThreeKaisu"));
+            Assert.Equal("30", Text(form, "txtThreeKaisu"));
             Assert.Equal("2021/12/10 (金)", Text(form, "txtThreeChusenYMD"));
             Assert.Equal("572", Text(form, "txtThreeBango"));
             Assert.Equal("10,000", Text(form, "txtThreeKingakuMini"));
@@ -31,9 +31,9 @@ namespace NumbersBrowser.Tests
         }
 
         [Theory]
-        [InlineData("0", "5830")]
-        [InlineData("1", "5812")]
-        [InlineData("2", "5812")]
+        [InlineData("0", "30")]
+        [InlineData("1", "12")]
+        [InlineData("2", "12")]
         public void FetchLeavesExactlyTheServedDraws(string dataVersion, string feedNewest)
         {
             StartServer("--data-version", dataVersion, "--feed-newest", feedNewest);
@@ -82,15 +82,15 @@ namespace NumbersBrowser.Tests
         public void FetchMarksAMatchingPurchaseWon()
         {
             StartServer();
-            // Numbers 3 straight 572 x2 and box 275 on 5830, Numbers 4 straight 1234 on 5830, and a
+            // Numbers 3 straight 572 x2 and box 275 on 30, Numbers 4 straight 1234 on 30, and a
             // Numbers 3 purchase for a draw not yet held.
             File.WriteAllLines(DataFile("NBKonyu.dat"), new[]
             {
                 "[NumbersBrowser2]",
-                "1,5830,5,7,2,0,1,0,0,2,400,0,20211210090000,1,",
-                "1,5830,2,7,5,0,2,0,0,1,200,0,20211210090000,2,",
-                "2,5830,1,2,3,4,1,0,0,1,200,0,20211210090000,1,",
-                "1,5831,5,7,2,0,1,0,0,1,200,0,20211210090000,3,",
+                "1,30,5,7,2,0,1,0,0,2,400,0,20211210090000,1,",
+                "1,30,2,7,5,0,2,0,0,1,200,0,20211210090000,2,",
+                "2,30,1,2,3,4,1,0,0,1,200,0,20211210090000,1,",
+                "1,31,5,7,2,0,1,0,0,1,200,0,20211210090000,3,",
             });
             MainForm form = StartedMainForm();
             string prize = null;
@@ -107,13 +107,13 @@ namespace NumbersBrowser.Tests
             Assert.Equal(new[]
             {
                 "[NumbersBrowser2]",
-                "1,5830,5,7,2,0,1,0,1,2,400,199200,20211210090000,1,",
-                "1,5830,2,7,5,0,2,0,2,1,200,17400,20211210090000,2,",
-                "2,5830,1,2,3,4,1,0,9,1,200,0,20211210090000,1,",
-                "1,5831,5,7,2,0,1,0,0,1,200,0,20211210090000,3,",
+                "1,30,5,7,2,0,1,0,1,2,400,199200,20211210090000,1,",
+                "1,30,2,7,5,0,2,0,2,1,200,17400,20211210090000,2,",
+                "2,30,1,2,3,4,1,0,9,1,200,0,20211210090000,1,",
+                "1,31,5,7,2,0,1,0,0,1,200,0,20211210090000,3,",
             }, File.ReadAllLines(DataFile("NBKonyu.dat")));
-            Assert.Contains("5830回　572　ストレート　当選", prize);
-            Assert.Contains("5830回　275　ボックス　当選", prize);
+            Assert.Contains("30回　572　ストレート　当選", prize);
+            Assert.Contains("30回　275　ボックス　当選", prize);
         }
     }
 }
