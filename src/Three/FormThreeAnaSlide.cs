@@ -75,9 +75,9 @@ namespace NumbersBrowser.Three
                     iKaisuTo = int.Parse(txtKaisuTo.Text);
                 }
 
-                // Holds the six neighbour digits of the previous draw. It starts as all zeros, so
-                // the first draw is compared against zeros.
-                int[] oldBango = new int[6];
+                // Holds the six neighbour digits of the previous draw. It starts at -1, which no
+                // digit has, so the first draw counts no slides.
+                int[] oldBango = { -1, -1, -1, -1, -1, -1 };
                 int rowCnt = 0;
                 // Index is the match count. Only 0 to 3 can occur, because each of the three
                 // digits is counted at most once.
