@@ -88,35 +88,36 @@ namespace NumbersServer
             }
         }
 
+        /// <summary>Answers the requests of one connection until the client closes it.</summary>
         static void Serve(TcpClient client)
         {
             using (client)
             using (NetworkStream stream = client.GetStream())
             {
                 StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                string requestLine = reader.ReadLine();
-                string host = "";
-                for (string line = reader.ReadLine(); !string.IsNullOrEmpty(line); line = reader.ReadLine())
+                for (string requestLine = reader.ReadLine(); !string.IsNullOrEmpty(requestLine); requestLine = reader.ReadLine())
                 {
-                    if (line.StartsWith("Host:", StringComparison.OrdinalIgnoreCase))
+                    string host = "";
+                    for (string line = reader.ReadLine(); !string.IsNullOrEmpty(line); line = reader.ReadLine())
                     {
-                        host = line.Substring(5).Trim();
+                        if (line.StartsWith("Host:", StringComparison.OrdinalIgnoreCase))
+                        {
+                            host = line.Substring(5).Trim();
+                        }
+                    }
+                    string target = requestLine.Split(' ')[1];
+                    Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + host + target);
+
+                    byte[] body = Answer(uri.Host, uri.AbsolutePath);
+                    string head = (body == null ? "HTTP/1.1 404 Not Found" : "HTTP/1.1 200 OK")
+                        + "\r\nContent-Type: text/html\r\nContent-Length: " + (body == null ? 0 : body.Length) + "\r\n\r\n";
+                    byte[] headBytes = Encoding.ASCII.GetBytes(head);
+                    stream.Write(headBytes, 0, headBytes.Length);
+                    if (body != null)
+                    {
+                        stream.Write(body, 0, body.Length);
                     }
                 }
-                string target = requestLine == null ? "/" : requestLine.Split(' ')[1];
-                Uri uri = target.StartsWith("http://") ? new Uri(target) : new Uri("http://" + host + target);
-
-                byte[] body = Answer(uri.Host, uri.AbsolutePath);
-                string head = body == null
-                    ? "HTTP/1.1 404 Not Found\r\nContent-Length: 0\r\nConnection: close\r\n\r\n"
-                    : "HTTP/1.1 200 OK\r\nContent-Type: text/html\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n";
-                byte[] headBytes = Encoding.ASCII.GetBytes(head);
-                stream.Write(headBytes, 0, headBytes.Length);
-                if (body != null)
-                {
-                    stream.Write(body, 0, body.Length);
-                }
-                client.Client.Shutdown(SocketShutdown.Send);
             }
         }
 
