@@ -1,5 +1,5 @@
 using System;
-using System.Threading;
+using System.IO;
 using System.Windows.Forms;
 using NumbersBrowser.Common;
 using NumbersBrowser.Numbers;
@@ -17,12 +17,15 @@ namespace NumbersBrowser
         [STAThread]
         static void Main()
         {
-            bool createdNew;
-
-            using (Mutex mutex = new Mutex(true, CmnConst.APP_NAME, out createdNew))
+            // 二重起動チェック：起動中はロックファイルの先頭をロックしておく（Windows、Mono共通）
+            using (FileStream lockFile = new FileStream(Path.Combine(Path.GetTempPath(), CmnConst.APP_NAME + ".lock"),
+                FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
             {
-                // 二重起動チェック
-                if (!createdNew)
+                try
+                {
+                    lockFile.Lock(0, 1);
+                }
+                catch (IOException)
                 {
                     CmnMessage.ShowMsg("MSG007");
                     return;
