@@ -82,6 +82,10 @@ namespace NumbersBrowser.Tests
             {
                 form.Dispose();
             }
+            // Mono's drawing library is not safe to use from the finalizer thread while the
+            // forms draw, so what the test left behind is finalized here, with nothing drawing.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Directory.Delete(Dir, true);
         }
 
@@ -220,7 +224,17 @@ namespace NumbersBrowser.Tests
                     }
                     if (text != null || result != DialogResult.None)
                     {
-                        form.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
+                        // A dialog that a worker thread opened is closed on that thread.
+                        Form dialog = form;
+                        Action close = () => dialog.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
+                        if (dialog.InvokeRequired)
+                        {
+                            dialog.BeginInvoke(close);
+                        }
+                        else
+                        {
+                            close();
+                        }
                     }
                 }
             };
