@@ -253,22 +253,31 @@ namespace NumbersBrowser.Tests
             Assert.All(results, r => Assert.True(keeps(r), string.Concat(r)));
         }
 
+        /// <summary>
+        /// The run makes this check on its worker thread; here it is made on the screen's own
+        /// thread, since Mono is not safe with a dialog that another thread's test closes.
+        /// </summary>
         [Fact]
         public void AFixedDigitThatIsAlsoExcludedStopsTheRun()
         {
             FormThreeExpect three = OpenFromMain<FormThreeExpect>("btnThreeExpect_Click");
             three.txtInNumber1.Text = "3";
             three.txtOutNumber1.Text = "1,3";
-            Run(three);
-            Assert.Contains("入れる数字がはずす数字にも入力されています。", Shown);
-            Assert.Empty(Results(three, 3));
+            bool passed = true;
+            WithDialogs(() => passed = (bool)Call(three, "PatternExpectCheck"));
+            Assert.False(passed);
+            Assert.Equal(new[] { "入れる数字がはずす数字にも入力されています。" }, Shown);
+
+            three.txtOutNumber1.Text = "1,4";
+            WithDialogs(() => passed = (bool)Call(three, "PatternExpectCheck"));
+            Assert.True(passed);
 
             FormFourExpect four = OpenFromMain<FormFourExpect>("btnFourExpect_Click");
             four.txtInNumber4.Text = "9";
             four.txtOutNumber4.Text = "9";
-            Run(four);
-            Assert.Contains("入れる数字がはずす数字にも入力されています。", Shown);
-            Assert.Empty(Results(four, 4));
+            WithDialogs(() => passed = (bool)Call(four, "PatternExpectCheck"));
+            Assert.False(passed);
+            Assert.Equal(new[] { "入れる数字がはずす数字にも入力されています。" }, Shown);
         }
 
         [Fact]

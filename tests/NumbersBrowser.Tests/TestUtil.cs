@@ -224,17 +224,7 @@ namespace NumbersBrowser.Tests
                     }
                     if (text != null || result != DialogResult.None)
                     {
-                        // A dialog that a worker thread opened is closed on that thread.
-                        Form dialog = form;
-                        Action close = () => dialog.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
-                        if (dialog.InvokeRequired)
-                        {
-                            dialog.BeginInvoke(close);
-                        }
-                        else
-                        {
-                            close();
-                        }
+                        form.DialogResult = result == DialogResult.None ? DialogResult.Cancel : result;
                     }
                 }
             };
