@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NumbersBrowser.Common;
+using NumbersBrowser.Three;
 
 namespace NumbersBrowser.Four
 {
@@ -100,42 +101,7 @@ namespace NumbersBrowser.Four
                     counts[fourData.Bango4, 3]++;
                 }
 
-                for (int bango = 0; bango < 10; bango++)
-                {
-                    GridView.Rows.Add(new object[] { bango });
-                    int row = GridView.Rows.Count - 1;
-                    int goukei = 0;
-                    for (int keta = 0; keta < KETA_NAME.Length; keta++)
-                    {
-                        GridView.Rows[row].Cells[keta + 1].Value = counts[bango, keta];
-                        goukei += counts[bango, keta];
-                    }
-                    GridView.Rows[row].Cells[KETA_NAME.Length + 1].Value = goukei;
-                }
-                for (int keta = 0; keta < KETA_NAME.Length; keta++)
-                {
-                    int max = 0;
-                    for (int bango = 0; bango < 10; bango++)
-                    {
-                        max = Math.Max(max, counts[bango, keta]);
-                    }
-                    for (int bango = 0; bango < 10; bango++)
-                    {
-                        DataGridViewCellStyle style = GridView.Rows[bango].Cells[keta + 1].Style;
-                        if (counts[bango, keta] == 0)
-                        {
-                            style.BackColor = btnClrMin.BackColor;
-                        }
-                        else if (counts[bango, keta] == max)
-                        {
-                            style.BackColor = btnClrMax.BackColor;
-                        }
-                        else if (counts[bango, keta] == 1)
-                        {
-                            style.BackColor = btnClrOne.BackColor;
-                        }
-                    }
-                }
+                FormThreeAnaNumber.DispCounts(GridView, counts, btnClrMax.BackColor, btnClrMin.BackColor, btnClrOne.BackColor);
             }
             catch (Exception ex)
             {

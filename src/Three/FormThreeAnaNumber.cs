@@ -99,42 +99,7 @@ namespace NumbersBrowser.Three
                     counts[threeData.Bango3, 2]++;
                 }
 
-                for (int bango = 0; bango < 10; bango++)
-                {
-                    GridView.Rows.Add(new object[] { bango });
-                    int row = GridView.Rows.Count - 1;
-                    int goukei = 0;
-                    for (int keta = 0; keta < KETA_NAME.Length; keta++)
-                    {
-                        GridView.Rows[row].Cells[keta + 1].Value = counts[bango, keta];
-                        goukei += counts[bango, keta];
-                    }
-                    GridView.Rows[row].Cells[KETA_NAME.Length + 1].Value = goukei;
-                }
-                for (int keta = 0; keta < KETA_NAME.Length; keta++)
-                {
-                    int max = 0;
-                    for (int bango = 0; bango < 10; bango++)
-                    {
-                        max = Math.Max(max, counts[bango, keta]);
-                    }
-                    for (int bango = 0; bango < 10; bango++)
-                    {
-                        DataGridViewCellStyle style = GridView.Rows[bango].Cells[keta + 1].Style;
-                        if (counts[bango, keta] == 0)
-                        {
-                            style.BackColor = btnClrMin.BackColor;
-                        }
-                        else if (counts[bango, keta] == max)
-                        {
-                            style.BackColor = btnClrMax.BackColor;
-                        }
-                        else if (counts[bango, keta] == 1)
-                        {
-                            style.BackColor = btnClrOne.BackColor;
-                        }
-                    }
-                }
+                DispCounts(GridView, counts, btnClrMax.BackColor, btnClrMin.BackColor, btnClrOne.BackColor);
             }
             catch (Exception ex)
             {
@@ -143,6 +108,51 @@ namespace NumbersBrowser.Three
             finally
             {
                 Cursor.Current = Cursors.Default;
+            }
+        }
+
+        /// <summary>
+        /// 出現数[数字, 桁]を一覧に表示し、桁ごとに最多の数字、出ていない数字、1回だけの数字に色をつける
+        /// （ナンバーズ4の出現数分析と共通）
+        /// </summary>
+        internal static void DispCounts(DataGridView grid, int[,] counts, Color clrMax, Color clrMin, Color clrOne)
+        {
+            int ketaCount = counts.GetLength(1);
+            for (int bango = 0; bango < 10; bango++)
+            {
+                grid.Rows.Add(new object[] { bango });
+                int row = grid.Rows.Count - 1;
+                int goukei = 0;
+                for (int keta = 0; keta < ketaCount; keta++)
+                {
+                    grid.Rows[row].Cells[keta + 1].Value = counts[bango, keta];
+                    goukei += counts[bango, keta];
+                }
+                grid.Rows[row].Cells[ketaCount + 1].Value = goukei;
+            }
+            for (int keta = 0; keta < ketaCount; keta++)
+            {
+                int max = 0;
+                for (int bango = 0; bango < 10; bango++)
+                {
+                    max = Math.Max(max, counts[bango, keta]);
+                }
+                for (int bango = 0; bango < 10; bango++)
+                {
+                    DataGridViewCellStyle style = grid.Rows[bango].Cells[keta + 1].Style;
+                    if (counts[bango, keta] == 0)
+                    {
+                        style.BackColor = clrMin;
+                    }
+                    else if (counts[bango, keta] == max)
+                    {
+                        style.BackColor = clrMax;
+                    }
+                    else if (counts[bango, keta] == 1)
+                    {
+                        style.BackColor = clrOne;
+                    }
+                }
             }
         }
 
