@@ -15,8 +15,8 @@ namespace NumbersBrowser.Common
 		/// <param name="stTarget">検査対象</param>
 		public static bool IsNumeric(string stTarget)
         {
-            double param;
-            return double.TryParse(stTarget, System.Globalization.NumberStyles.Any, null, out param);
+            int param;
+            return int.TryParse(stTarget, out param);
         }
 
         /// <summary>

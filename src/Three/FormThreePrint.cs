@@ -227,8 +227,7 @@ namespace NumbersBrowser.Three
    //上下情報
    int yPosition;
    int xPosition;
-   // int.Parse throws if a value passes IsNumeric but is not an integer, for example a decimal.
-   // CheckInput must keep rejecting such text.
+   // CheckInput's IsNumeric accepts only what int.Parse accepts.
    int [] intTateSize = new int [] { int.Parse (this.txtTateA.Text) , int.Parse (this.txtTateB.Text)
                                    , int.Parse (this.txtTateC.Text) , int.Parse (this.txtTateD.Text)
                                    , int.Parse (this.txtTateE.Text) };

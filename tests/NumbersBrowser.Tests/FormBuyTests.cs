@@ -386,5 +386,34 @@ namespace NumbersBrowser.Tests
             Assert.Contains("PrintThreeTateKuchisu=5", ini);
             Assert.Contains("PrintThreeTateA=0", ini);
         }
+
+        [Fact]
+        public void ADecimalIsRefusedWhereAWholeNumberIsTaken()
+        {
+            WritePurchases("1,5802,1,2,3,0,1,0,0,1,200,0,20211101080000,1,");
+            FormBuy form = OpenFromMain<FormBuy>("btnBuy_Click");
+            Check(form, 0);
+            string ini = File.ReadAllText(DataFile("NB.ini"));
+
+            WithDialogs(() => Click(form, "btnPrint_Click"), dialog =>
+            {
+                if (dialog is FormThreePrint)
+                {
+                    SetText(dialog, "txtTateA", "1.5");
+                    Click(dialog, "btnSave_Click");
+                    return DialogResult.Cancel;
+                }
+                return DialogResult.Yes;
+            });
+            Assert.Contains("組合せAの縦補正値は数値で入力してください。", Shown);
+            Assert.Equal(ini, File.ReadAllText(DataFile("NB.ini")));
+
+            WritePurchases();
+            FormFourExpect expect = OpenFromMain<FormFourExpect>("btnFourExpect_Click");
+            SetText(expect, "txtKuchisu", "1.5");
+            WithDialogs(() => Click(expect, "btnAdd_Click"));
+            Assert.Equal(new[] { "各口数は数値で入力してください。" }, Shown);
+            Assert.Empty(Purchases());
+        }
     }
 }
