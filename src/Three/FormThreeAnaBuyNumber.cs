@@ -463,7 +463,7 @@ namespace NumbersBrowser.Three
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(180, 14);
+            this.label6.Location = new System.Drawing.Point(127, 14);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(17, 12);
             this.label6.TabIndex = 44;
@@ -472,7 +472,7 @@ namespace NumbersBrowser.Three
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(128, 14);
+            this.label5.Location = new System.Drawing.Point(77, 14);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(17, 12);
             this.label5.TabIndex = 43;
@@ -481,7 +481,7 @@ namespace NumbersBrowser.Three
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(76, 14);
+            this.label4.Location = new System.Drawing.Point(27, 14);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(17, 12);
             this.label4.TabIndex = 42;
