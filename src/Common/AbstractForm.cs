@@ -50,5 +50,27 @@ namespace NumbersBrowser.Common
 
             return color;
         }
+
+        /// <summary>
+        /// 回数の入力が空でなく数値かチェックする
+        /// </summary>
+        /// <param name="txtKaisu">回数の入力欄</param>
+        /// <param name="name">項目名</param>
+        /// <returns>正しいとき true（正しくないときはメッセージを表示）</returns>
+        protected static bool CheckKaisu(TextBox txtKaisu, string name)
+        {
+            if (txtKaisu.Text == "")
+            {
+                CmnMessage.ShowMsg("MSG003", name);
+                return false;
+            }
+            if (!CmnUtility.IsNumeric(txtKaisu.Text))
+            {
+                CmnMessage.ShowMsg("MSG004", name);
+                return false;
+            }
+
+            return true;
+        }
     }
 }

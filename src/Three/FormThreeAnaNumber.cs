@@ -62,24 +62,8 @@ namespace NumbersBrowser.Three
                 int kaisuTo = int.MaxValue;
                 if (chkKaisu.Checked)
                 {
-                    if (txtKaisuFrom.Text == "")
+                    if (!CheckKaisu(txtKaisuFrom, "回数（FROM）") || !CheckKaisu(txtKaisuTo, "回数（TO）"))
                     {
-                        CmnMessage.ShowMsg("MSG003", "回数（FROM）");
-                        return;
-                    }
-                    if (!CmnUtility.IsNumeric(txtKaisuFrom.Text))
-                    {
-                        CmnMessage.ShowMsg("MSG004", "回数（FROM）");
-                        return;
-                    }
-                    if (txtKaisuTo.Text == "")
-                    {
-                        CmnMessage.ShowMsg("MSG003", "回数（TO）");
-                        return;
-                    }
-                    if (!CmnUtility.IsNumeric(txtKaisuTo.Text))
-                    {
-                        CmnMessage.ShowMsg("MSG004", "回数（TO）");
                         return;
                     }
                     kaisuFrom = int.Parse(txtKaisuFrom.Text);
