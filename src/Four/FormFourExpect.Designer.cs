@@ -18,6 +18,8 @@ namespace NumbersBrowser.Four
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // A run still searching stops at its next try, and leaves the closed screen as it is.
+            this.thread_flg = false;
         }
 
         #region Windows フォーム デザイナで生成されたコード

@@ -18,8 +18,8 @@ namespace NumbersBrowser.Four
         //スレッド汎用変数
         private Thread thread;
         /// <summary>
-        /// Set to true when a prediction thread starts. Clicking the button again sets it to false,
-        /// and the worker loop reads that as a request to stop. The worker's finally block also
+        /// Set to true when a prediction thread starts. Clicking the button again, or closing the
+        /// screen, sets it to false, and the worker loop reads that as a request to stop. The worker's finally block also
         /// sets it back to false.
         /// </summary>
         private bool thread_flg;
@@ -203,7 +203,10 @@ namespace NumbersBrowser.Four
                 if (!PatternExpectCheck())
                 {
                     //状態メッセージ
-                    this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                    this.Invoke(new MyDelegate(delegate
+                    {
+                        this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                    }));
                     // When the include/exclude conflict check fails, its message has already been
                     // shown. This return still goes through the finally block.
                     return;
@@ -211,6 +214,11 @@ namespace NumbersBrowser.Four
 
                 //パターン選択予想
                 dispList = PatternExpect(intExpMaxCnt);
+                //画面が閉じられた場合
+                if (this.IsDisposed)
+                {
+                    return;
+                }
 
                 //取得できない場合
                 if (dispList.Count != intExpMaxCnt)
@@ -220,7 +228,10 @@ namespace NumbersBrowser.Four
                     if (dispList.Count == 0) 
                     {
                         //状態メッセージ
-                        this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                        this.Invoke(new MyDelegate(delegate
+                        {
+                            this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                        }));
 
                         //予想結果が取得できなかったメッセージ
                         CmnMessage.ShowMsg("MSG018");
@@ -232,9 +243,12 @@ namespace NumbersBrowser.Four
                     else
                     {
                         //状態メッセージ
-                        this.StatusMsg.Text =
-                            "*** 予想中止（" + dispList.Count.ToString() + "/"
-                            + intExpMaxCnt.ToString() + "）***";
+                        this.Invoke(new MyDelegate(delegate
+                        {
+                            this.StatusMsg.Text =
+                                "*** 予想中止（" + dispList.Count.ToString() + "/"
+                                + intExpMaxCnt.ToString() + "）***";
+                        }));
 
                         //予想結果が一部のみ取得できたメッセージ
                         if (intMode == CD_MODE)
@@ -252,9 +266,12 @@ namespace NumbersBrowser.Four
                 else
                 {
                     //状態メッセージ
-                    this.StatusMsg.Text =
-                        "*** 予想終了（" + dispList.Count.ToString() + "/"
-                        + intExpMaxCnt.ToString() + "）***";
+                    this.Invoke(new MyDelegate(delegate
+                    {
+                        this.StatusMsg.Text =
+                            "*** 予想終了（" + dispList.Count.ToString() + "/"
+                            + intExpMaxCnt.ToString() + "）***";
+                    }));
                 }
 
                 // SetDisp fills only as many rows as the list holds. With 3 picks, rows 4 and 5
@@ -278,13 +295,16 @@ namespace NumbersBrowser.Four
             finally
             {
                 //ボタンを予想できる状態に変更する
-                this.Invoke(new MyDelegate(delegate
+                if (!this.IsDisposed)
                 {
-                    //予想ボタンのタイトルを予想できる状態に変更する
-                    this.grpPatternCondition.Enabled = true;
-                    this.grpResult.Enabled = true;
-                    this.btnExpect.Text = "予想開始";
-                }));
+                    this.Invoke(new MyDelegate(delegate
+                    {
+                        //予想ボタンのタイトルを予想できる状態に変更する
+                        this.grpPatternCondition.Enabled = true;
+                        this.grpResult.Enabled = true;
+                        this.btnExpect.Text = "予想開始";
+                    }));
+                }
 
                 // This must be reset here so the next click starts a new thread instead of being
                 // treated as a cancel request.
@@ -382,8 +402,11 @@ namespace NumbersBrowser.Four
             for (int i = 1; i <= pExpMaxCnt; i++)
             {
                 //状態メッセージ
-                this.StatusMsg.Text = "*** 予想中（" + (i - 1).ToString() + "/" 
-                    + pExpMaxCnt + "） ***";
+                this.Invoke(new MyDelegate(delegate
+                {
+                    this.StatusMsg.Text = "*** 予想中（" + (i - 1).ToString() + "/"
+                        + pExpMaxCnt + "） ***";
+                }));
 
                 // Each outer pass keeps drawing random picks until one passes every enabled
                 // filter. The loop has no try limit, so it ends only on a match or when cancelled.

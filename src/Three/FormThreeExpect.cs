@@ -450,12 +450,20 @@ namespace NumbersBrowser.Three
                 // 入力チェック
                 if (PatternExpectCheck() == false)
                 {
-                    StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                    this.Invoke(new MyDelegate(() =>
+                    {
+                        StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                    }));
                     return;
                 }
 
                 // 予想
                 dispList = PatternExpect(intExpMaxCnt);
+                // 画面が閉じられた場合
+                if (this.IsDisposed)
+                {
+                    return;
+                }
 
                 // A list shorter than intExpMaxCnt can only come from a cancel or a failed data
                 // read. Zero sets aborts with a message, while a partial list is still shown.
@@ -463,13 +471,19 @@ namespace NumbersBrowser.Three
                 {
                     if (dispList.Count == 0)
                     {
-                        StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                        this.Invoke(new MyDelegate(() =>
+                        {
+                            StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
+                        }));
                         CmnMessage.ShowMsg("MSG018", null);
                         return;
                     }
                     else
                     {
-                        StatusMsg.Text = "*** 予想中止（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
+                        this.Invoke(new MyDelegate(() =>
+                        {
+                            StatusMsg.Text = "*** 予想中止（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
+                        }));
                         // intAddMode is fixed at 1 above, so only the "表示" wording is used.
                         if (intAddMode == 1)
                         {
@@ -483,7 +497,10 @@ namespace NumbersBrowser.Three
                 }
                 else
                 {
-                    StatusMsg.Text = "*** 予想終了（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
+                    this.Invoke(new MyDelegate(() =>
+                    {
+                        StatusMsg.Text = "*** 予想終了（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
+                    }));
                 }
 
 
@@ -502,12 +519,15 @@ namespace NumbersBrowser.Three
             }
             finally
             {
-                this.Invoke(new MyDelegate(() =>
+                if (!this.IsDisposed)
                 {
-                    grpPatternCondition.Enabled = true;
-                    grpResult.Enabled = true;
-                    btnExpect.Text = "予想開始";
-                }));
+                    this.Invoke(new MyDelegate(() =>
+                    {
+                        grpPatternCondition.Enabled = true;
+                        grpResult.Enabled = true;
+                        btnExpect.Text = "予想開始";
+                    }));
+                }
 
                 thread_flg = false;
             }
@@ -588,7 +608,10 @@ namespace NumbersBrowser.Three
             for (int i = 0; i < pExpMaxCnt; i++)
             {
                 // ステータスバー更新
-                StatusMsg.Text = "*** 予想中（" + i.ToString() +"/" + pExpMaxCnt + "） ***";
+                this.Invoke(new MyDelegate(() =>
+                {
+                    StatusMsg.Text = "*** 予想中（" + i.ToString() +"/" + pExpMaxCnt + "） ***";
+                }));
  
                 // 重複チェック用 True：OK,False：NG （大丈夫だったらループを抜ける）
                 bool chkFlg = false;
@@ -978,13 +1001,13 @@ namespace NumbersBrowser.Three
         // 使用中のリソースをすべてクリーンアップ
         protected override void Dispose(bool disposing)
         {
-            // Only the designer container is disposed here. The worker thread is a background
-            // thread and is not stopped by this method.
             if (disposing && (components != null))
             {
                 components.Dispose();
             }
             base.Dispose(disposing);
+            // A run still searching stops at its next try, and leaves the closed screen as it is.
+            thread_flg = false;
         }
 
         // 画面部品の初期化

@@ -145,22 +145,33 @@ namespace NumbersBrowser.Tests
             Assert.Equal("5", Text(form, "txtGoukeiSum"));
         }
 
-        /// <summary>Starts a run and pumps messages until it ends.</summary>
+        /// <summary>
+        /// Starts a run and pumps messages until it ends. A control touched from the run's worker
+        /// thread throws, as it does under a debugger.
+        /// </summary>
         private void Run(Form form)
         {
-            WithDialogs(() =>
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
             {
-                Click(form, "btnExpect_Click");
-                Thread thread = Get<Thread>(form, "thread");
-                Stopwatch watch = Stopwatch.StartNew();
-                while (thread.IsAlive && watch.Elapsed < TimeSpan.FromSeconds(20))
+                WithDialogs(() =>
                 {
+                    Click(form, "btnExpect_Click");
+                    Thread thread = Get<Thread>(form, "thread");
+                    Stopwatch watch = Stopwatch.StartNew();
+                    while (thread.IsAlive && watch.Elapsed < TimeSpan.FromSeconds(20))
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(5);
+                    }
+                    Assert.False(thread.IsAlive);
                     Application.DoEvents();
-                    Thread.Sleep(5);
-                }
-                Assert.False(thread.IsAlive);
-                Application.DoEvents();
-            });
+                });
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+            }
         }
 
         private static int[][] Results(Form form, int digits)
@@ -309,6 +320,37 @@ namespace NumbersBrowser.Tests
             WithDialogs(() => Click(form, "btnAdd_Click"));
             string[] bought = File.ReadAllLines(DataFile("NBKonyu.dat")).Skip(1).ToArray();
             Assert.Equal(new[] { "2,4," + string.Join(",", results[1]) + ",1,2,0,1,200,0" }, bought.Select(l => string.Join(",", l.Split(',').Take(12))));
+        }
+
+        [Fact]
+        public void ClosingTheScreenStopsARunThatIsStillSearching()
+        {
+            Form[] forms = { OpenFromMain<FormThreeExpect>("btnThreeExpect_Click"), OpenFromMain<FormFourExpect>("btnFourExpect_Click") };
+            foreach (Form form in forms)
+            {
+                // an odd first digit with every digit even: no number passes
+                SetText(form, "txtInNumber1", "1");
+                Get<RadioButton>(form, form is FormThreeExpect ? "rdoGusu3" : "rdoGusu4").Checked = true;
+                Thread thread = null;
+                WithDialogs(() =>
+                {
+                    Click(form, "btnExpect_Click");
+                    thread = Get<Thread>(form, "thread");
+                    Stopwatch watch = Stopwatch.StartNew();
+                    while (Get<ToolStripStatusLabel>(form, "StatusMsg").Text != "*** 予想中（0/5） ***" && watch.Elapsed < TimeSpan.FromSeconds(5))
+                    {
+                        Application.DoEvents();
+                    }
+                    form.Close();
+                    while (thread.IsAlive && watch.Elapsed < TimeSpan.FromSeconds(10))
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(5);
+                    }
+                });
+                Assert.False(thread.IsAlive);
+                Assert.Empty(Shown);
+            }
         }
     }
 }
