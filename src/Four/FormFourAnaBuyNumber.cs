@@ -268,7 +268,8 @@ namespace NumbersBrowser.Four
             // Rows are cleared first because intGokei is used below as the index of the row just
             // added. That only holds when counting starts from an empty grid.
             this.GridView.Rows.Clear();
-            // Every stored draw is checked. A draw can add a straight row, a box row, or both.
+            // Every stored draw is checked. A draw adds a straight row or, when its digits stand in
+            // another order, a box row.
             foreach (FourData Data in Olist.SelectAll())
             {
                 // ストレート
@@ -296,7 +297,7 @@ namespace NumbersBrowser.Four
                 }
 
                 // ボックス
-                if (Bango[0] == Data.Bango1 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango3
+                else if (Bango[0] == Data.Bango1 && Bango[1] == Data.Bango2 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango3
                     || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango4
                     || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango3 && Bango[2] == Data.Bango4 && Bango[3] == Data.Bango2
                     || Bango[0] == Data.Bango1 && Bango[1] == Data.Bango4 && Bango[2] == Data.Bango2 && Bango[3] == Data.Bango3

@@ -105,5 +105,24 @@ namespace NumbersBrowser.Tests
 
             Assert.Equal(yoko, Text(form, "txtYoko"));
         }
+
+        [Fact]
+        public void ADrawEqualToANumberWithARepeatedDigitIsOnlyAStraight()
+        {
+            WriteFourDraws("5801,20211101,1123", "5802,20211102,2113");
+            FormFourAnaBuyNumber form = OpenFromMain<FormFourAnaBuyNumber>("btnFourAnaBuyNumber_Click");
+            form.txtBango1.Text = "1";
+            form.txtBango2.Text = "1";
+            form.txtBango3.Text = "2";
+            form.txtBango4.Text = "3";
+
+            form.AnalyzeBuyNumber();
+
+            Assert.Equal(new[] { "5801,1,1,2,3,ストレート", "5802,2,1,1,3,ボックス" },
+                Get<DataGridView>(form, "GridView").Rows.Cast<DataGridViewRow>().Select(r => string.Join(",", Row(r))));
+            Assert.Equal("1", Text(form, "txtStraightSum"));
+            Assert.Equal("1", Text(form, "txtBoxSum"));
+            Assert.Equal("2", Text(form, "txtGoukeiSum"));
+        }
     }
 }
