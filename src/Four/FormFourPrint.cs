@@ -293,6 +293,7 @@ namespace NumbersBrowser.Four
 
             }
 
+            myBrush.Dispose();
         }
 
 
@@ -364,7 +365,7 @@ namespace NumbersBrowser.Four
 
             }
 
-
+            myBrush.Dispose();
         }
 
 

@@ -40,14 +40,16 @@ namespace NumbersBrowser.Four
                 return false;
             }
 
+            StreamReader sr = null;
             try
             {
                 // 読み込みストリームの作成
-                StreamReader sr = new StreamReader(strFileName, Encoding.GetEncoding("Shift_JIS"));
+                sr = new StreamReader(strFileName, Encoding.GetEncoding("Shift_JIS"));
 
                 // Each line must hold at least fourteen comma-separated fields in the order that
                 // WriteDataFile writes them. A short or non-numeric line throws an exception that
-                // is not FileNotFoundException, so it is not caught here.
+                // is not FileNotFoundException, so it is not caught here; the reader is still
+                // closed below.
                 while (sr.Peek() != -1)
                 {
                     // Records are appended to whatever the list already holds, so calling this
@@ -72,13 +74,19 @@ namespace NumbersBrowser.Four
 
                     this.listFourData.Add(item);
                 }
-                // 読み込みストリームを閉じる
-                sr.Close();
             }
             catch (FileNotFoundException)
             {
                 CmnMessage.ShowMsg("MSG002", null);
                 return false;
+            }
+            finally
+            {
+                // 読み込みストリームを閉じる
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
 
             return true;
