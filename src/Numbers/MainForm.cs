@@ -538,10 +538,10 @@ namespace NumbersBrowser.Numbers
 						strUrl = "http://www.mizuhobank.co.jp" + wk;
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
-						// ネット上になし
+						// ネット上になし（この回別ページは飛ばし、取得済みのデータは保存する）
 						if (strWebDoc == "")
 						{
-							return;
+							continue;
 						}
 
 						string[] arr2 = strWebDoc.Split(new char[] { '\n' });
@@ -722,10 +722,10 @@ namespace NumbersBrowser.Numbers
 						strUrl = "http://www.mizuhobank.co.jp" + wk;
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
-						// ネット上になし
+						// ネット上になし（この回別ページは飛ばし、取得済みのデータは保存する）
 						if (strWebDoc == "")
 						{
-							return;
+							continue;
 						}
 
 						string[] arr2 = strWebDoc.Split(new char[] { '\n' });
@@ -902,7 +902,10 @@ namespace NumbersBrowser.Numbers
 						}
 
 						objThreeData = GetThreeSokuhoData(strWebDoc.Split(new char[] { '"' }), intKaisu);
-						objThreeDataList.Insert(objThreeData);
+						if (objThreeData.Kaisu != 0)
+						{
+							objThreeDataList.Insert(objThreeData);
+						}
 					}
 
 					// ナンバーズ4 - 未取得の回を補う
@@ -918,17 +921,20 @@ namespace NumbersBrowser.Numbers
 						}
 
 						objFourData = GetFourSokuhoData(strWebDoc.Split(new char[] { '"' }), intKaisu);
-						objFourDataList.Insert(objFourData);
+						if (objFourData.Kaisu != 0)
+						{
+							objFourDataList.Insert(objFourData);
+						}
 					}
 
-					// 直近ナンバーズ3
-					if (objThreeDataList.SelectKaisu(objThreeSokuho.Kaisu) == null)
+					// 直近ナンバーズ3（見出しがなく回数0のものは入れない）
+					if (objThreeSokuho.Kaisu != 0 && objThreeDataList.SelectKaisu(objThreeSokuho.Kaisu) == null)
 					{
 						objThreeDataList.Insert(objThreeSokuho);
 					}
 
-					// 直近ナンバーズ4
-					if (objFourDataList.SelectKaisu(objFourSokuho.Kaisu) == null)
+					// 直近ナンバーズ4（見出しがなく回数0のものは入れない）
+					if (objFourSokuho.Kaisu != 0 && objFourDataList.SelectKaisu(objFourSokuho.Kaisu) == null)
 					{
 						objFourDataList.Insert(objFourSokuho);
 					}

@@ -6,13 +6,14 @@
 // else gets 404.
 //
 // mono NumbersServer.exe [--port N] [--data-version 0|1|2] [--feed-newest DRAW] [--empty-first]
-//                        [--message TEXT] [--draws FILE]
+//                        [--message TEXT] [--draws FILE] [--missing PATH]
 //   --port          port to listen on (0, the default, picks a free one); the first line printed
 //                   is "listening on 127.0.0.1:PORT"
 //   --data-version  the data version that the feed announces (default 0: the feed alone)
 //   --feed-newest   the newest draw that the feed carries; later draws only on the other pages
 //   --empty-first   numbers-data1.example answers an empty feed, so the program reads the second
 //   --message       the version-up message that the feed carries (no commas)
+//   --missing       a path that gets 404 on every host, as a page that can't be read
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -46,6 +47,7 @@ namespace NumbersServer
         static int feedNewest = int.MaxValue;
         static bool emptyFirst;
         static string message = "";
+        static string missing;
 
         static void Main(string[] args)
         {
@@ -61,6 +63,7 @@ namespace NumbersServer
                     case "--empty-first": emptyFirst = true; break;
                     case "--message": message = args[++i]; break;
                     case "--draws": drawsFile = args[++i]; break;
+                    case "--missing": missing = args[++i]; break;
                     default: throw new ArgumentException("unknown option " + args[i]);
                 }
             }
@@ -125,6 +128,10 @@ namespace NumbersServer
         static byte[] Answer(string host, string path)
         {
             Encoding utf8 = new UTF8Encoding(false);
+            if (path == missing)
+            {
+                return null;
+            }
             switch (host)
             {
                 case "numbers-data1.example":

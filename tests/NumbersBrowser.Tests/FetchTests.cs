@@ -46,6 +46,20 @@ namespace NumbersBrowser.Tests
         }
 
         [Fact]
+        public void ABankPageThatCantBeReadLeavesOutOnlyItsDraws()
+        {
+            StartServer("--data-version", "1", "--feed-newest", "12", "--missing", "/takarakuji/numbers/backnumber/num3-0021.html");
+            MainForm form = StartedMainForm();
+
+            WithDialogs(() => Click(form, "btnGetData_Click"));
+
+            Assert.Equal(ServedDraws(3).Where(l => int.Parse(l.Split(',')[0]) <= 20 || l.StartsWith("30,")),
+                File.ReadAllLines(DataFile("NBDataThree.dat")));
+            Assert.Equal(ServedDraws(4), File.ReadAllLines(DataFile("NBDataFour.dat")));
+            Assert.Contains("最新データを取得しました。", Shown);
+        }
+
+        [Fact]
         public void AnEmptyFirstFeedIsReadFromTheSecondHost()
         {
             StartServer("--empty-first");
