@@ -471,6 +471,7 @@ namespace NumbersBrowser.Numbers
             this.Bango4.DefaultCellStyle = dataGridViewCellStyle7;
             this.Bango4.HeaderText = "4";
             this.Bango4.Name = "Bango4";
+            this.Bango4.ReadOnly = true;
             this.Bango4.Width = 40;
             // 
             // BuyMode

@@ -66,7 +66,7 @@ namespace NumbersBrowser.Numbers
                     NumbersBuy numbersBuy = new NumbersBuy();
                     // Any non-numeric field throws FormatException, and only FileNotFoundException
                     // is caught. A single bad line stops the whole load and leaves the earlier
-                    // lines already added.
+                    // lines already added; the reader is still closed.
                     numbersBuy.NumbersMode = int.Parse(strNumbersData[0]);
                     numbersBuy.Kaisu = int.Parse(strNumbersData[1]);
                     numbersBuy.Bango1 = int.Parse(strNumbersData[2]);
@@ -85,12 +85,18 @@ namespace NumbersBrowser.Numbers
                     numbersBuy.CreNo = int.Parse(strNumbersData[13]);
                     listNumbersBuy.Add(numbersBuy);
                 }
-                sr.Close();
             }
             catch (FileNotFoundException e)
             {
                 CmnMessage.ShowMsg("MSG002");
                 return false;
+            }
+            finally
+            {
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
 
             // True means the file was readable, even if it held no tickets.
@@ -664,7 +670,8 @@ namespace NumbersBrowser.Numbers
                 {
                     string[] strNumbersData = sr.ReadLine().Split(',');
                     // Only the first line is tested for the header. The strCheck value just marks
-                    // that the first line has already been looked at.
+                    // that the first line has already been looked at; an old file has no header,
+                    // so its first line is a ticket like the others.
                     if (strCheck == "")
                     {
                         if (strNumbersData[0] == "[NumbersBrowser2]")
@@ -676,31 +683,28 @@ namespace NumbersBrowser.Numbers
                         // ヴァージョン不一致
                         strCheck = "[NumbersBrowser2]";
                     }
-                    else
-                    {
-                        NumbersBuy numbersBuy = new NumbersBuy();
-                        numbersBuy.NumbersMode = int.Parse(strNumbersData[0]);
-                        numbersBuy.Kaisu = int.Parse(strNumbersData[1]);
-                        numbersBuy.Bango1 = int.Parse(strNumbersData[2]);
-                        numbersBuy.Bango2 = int.Parse(strNumbersData[3]);
-                        numbersBuy.Bango3 = int.Parse(strNumbersData[4]);
-                        // The old format has 13 fields and no fourth digit, so every field after
-                        // Bango3 sits one position earlier than in the current format. Bango4 is
-                        // set to 0.
-                        numbersBuy.Bango4 = 0;
-                        numbersBuy.BuyMode = int.Parse(strNumbersData[5]);
-                        numbersBuy.InputMode = int.Parse(strNumbersData[6]);
-                        numbersBuy.Condition = int.Parse(strNumbersData[7]);
-                        numbersBuy.Kuchisu = int.Parse(strNumbersData[8]);
-                        numbersBuy.BuyKin = long.Parse(strNumbersData[9]);
-                        numbersBuy.HitKin = long.Parse(strNumbersData[10]);
-                        numbersBuy.CreTimeStamp = strNumbersData[11];
-                        numbersBuy.CreNo = int.Parse(strNumbersData[12]);
-                        // Converted tickets are added to the same list that ReadBuyFile fills.
-                        // This should run before reading, or on a fresh instance, so that tickets
-                        // are not loaded twice.
-                        listNumbersBuy.Add(numbersBuy);
-                    }
+                    NumbersBuy numbersBuy = new NumbersBuy();
+                    numbersBuy.NumbersMode = int.Parse(strNumbersData[0]);
+                    numbersBuy.Kaisu = int.Parse(strNumbersData[1]);
+                    numbersBuy.Bango1 = int.Parse(strNumbersData[2]);
+                    numbersBuy.Bango2 = int.Parse(strNumbersData[3]);
+                    numbersBuy.Bango3 = int.Parse(strNumbersData[4]);
+                    // The old format has 13 fields and no fourth digit, so every field after
+                    // Bango3 sits one position earlier than in the current format. Bango4 is
+                    // set to 0.
+                    numbersBuy.Bango4 = 0;
+                    numbersBuy.BuyMode = int.Parse(strNumbersData[5]);
+                    numbersBuy.InputMode = int.Parse(strNumbersData[6]);
+                    numbersBuy.Condition = int.Parse(strNumbersData[7]);
+                    numbersBuy.Kuchisu = int.Parse(strNumbersData[8]);
+                    numbersBuy.BuyKin = long.Parse(strNumbersData[9]);
+                    numbersBuy.HitKin = long.Parse(strNumbersData[10]);
+                    numbersBuy.CreTimeStamp = strNumbersData[11];
+                    numbersBuy.CreNo = int.Parse(strNumbersData[12]);
+                    // Converted tickets are added to the same list that ReadBuyFile fills.
+                    // This should run before reading, or on a fresh instance, so that tickets
+                    // are not loaded twice.
+                    listNumbersBuy.Add(numbersBuy);
                 }
                 sr.Close();
                 // Saving in overwrite mode adds the header, so the next run finds a matching
@@ -711,6 +715,14 @@ namespace NumbersBrowser.Numbers
             {
                 CmnMessage.ShowMsg("MSG002");
                 return;
+            }
+            finally
+            {
+                // A line that fails to parse leaves the loop early; the reader is closed here.
+                if (sr != null)
+                {
+                    sr.Close();
+                }
             }
         }
     }
