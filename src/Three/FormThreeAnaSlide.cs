@@ -292,8 +292,12 @@ namespace NumbersBrowser.Three
                     // grid lines.
                     rect.Y -= 1;
                     //Rectangleを塗りつぶして背景色を表示する
-                    e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), rect);
-                    e.Graphics.DrawRectangle(new Pen(dgv.GridColor), rect);
+                    using (SolidBrush brush = new SolidBrush(e.CellStyle.BackColor))
+                    using (Pen pen = new Pen(dgv.GridColor))
+                    {
+                        e.Graphics.FillRectangle(brush, rect);
+                        e.Graphics.DrawRectangle(pen, rect);
+                    }
                     //文字を描画
                     TextRenderer.DrawText(e.Graphics,
                         e.FormattedValue.ToString(), e.CellStyle.Font,
@@ -335,8 +339,8 @@ namespace NumbersBrowser.Three
                 {
                     GridView.FirstDisplayedScrollingRowIndex = GridView.FirstDisplayedScrollingRowIndex + 1;
                 }
-                scrollCnt = GridView.FirstDisplayedScrollingRowIndex;
             }
+            scrollCnt = GridView.FirstDisplayedScrollingRowIndex;
         }
 
         /// <summary>

@@ -285,6 +285,7 @@ namespace NumbersBrowser.Three
      this.lstPrintCnt++;
     }
    }
+   bkBrush.Dispose();
   }
 
   /// <summary>
@@ -333,7 +334,7 @@ namespace NumbersBrowser.Three
     xPosition = PRINT_POS_YOKO [j] + int.Parse(this.txtYoko.Text);
     g.FillRectangle (bkBrush , xPosition , yPosition , PRINT_SIZE_YOKO , PRINT_SIZE_TATE);
    }
-
+   bkBrush.Dispose();
   }
 
   /// <summary>

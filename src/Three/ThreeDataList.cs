@@ -38,10 +38,11 @@ namespace NumbersBrowser.Three
     return false;
    }
 
+   StreamReader sr = null;
    try
    {
     //データ読み込み
-    StreamReader sr = new StreamReader(strFilePath , Encoding.GetEncoding("Shift_JIS"));
+    sr = new StreamReader(strFilePath , Encoding.GetEncoding("Shift_JIS"));
     // Each line must have at least 15 comma fields in the fixed order written by WriteDataFile. A
     // short or non-numeric line throws, and only FileNotFoundException is caught.
     while (sr.Peek() != -1)
@@ -78,13 +79,19 @@ namespace NumbersBrowser.Three
      //リストへ格納
      this.listThreeData.Add(tempData);
     }
-    // The reader is closed only when the whole file parses. An exception leaves it open.
-    sr.Close();
    }
    catch (FileNotFoundException)
    {
     CmnMessage.ShowMsg("MSG002", null);
     return false;
+   }
+   finally
+   {
+    // The reader is closed also when a line fails to parse.
+    if (sr != null)
+    {
+     sr.Close();
+    }
    }
    return true;
   }
