@@ -408,11 +408,12 @@ namespace NumbersBrowser.Common
                 CmnMessage.ShowMsg("MSG001", new String[] { "設定ファイル" });
                 return false;
             }
+            StreamReader streamReader = null;
             try
             {
                 // Shift_JIS must match the encoding used by WriteIniFile, otherwise any non-ASCII
                 // value would not survive a read-write cycle.
-                StreamReader streamReader = new StreamReader(fileName, Encoding.GetEncoding("Shift_JIS"));
+                streamReader = new StreamReader(fileName, Encoding.GetEncoding("Shift_JIS"));
 
                 // Peek returns -1 at end of stream, so an empty file reads nothing and leaves all
                 // properties at their previous values.
@@ -552,9 +553,6 @@ namespace NumbersBrowser.Common
                             break;
                     }
                 }
-                // Close is reached only when the loop finishes; an exception thrown inside the
-                // loop leaves the reader open until it is finalised.
-                streamReader.Close();
             }
             catch (FileNotFoundException)
             {
@@ -562,6 +560,14 @@ namespace NumbersBrowser.Common
                 // check and opening; other I/O or parse errors propagate to the caller.
                 CmnMessage.ShowMsg("MSG002");
                 return false;
+            }
+            finally
+            {
+                // The reader is closed also when an exception leaves the loop.
+                if (streamReader != null)
+                {
+                    streamReader.Close();
+                }
             }
             return true;
         }
@@ -580,11 +586,12 @@ namespace NumbersBrowser.Common
                 CmnMessage.ShowMsg("MSG001", new String[] { "設定ファイル" });
                 return false;
             }
+            StreamWriter streamWriter = null;
             try
             {
                 // append is false, so the whole file is replaced with exactly the keys below; any
                 // extra lines a user added by hand are lost.
-                StreamWriter streamWriter = new StreamWriter(fileName, false, Encoding.GetEncoding("Shift_JIS"));
+                streamWriter = new StreamWriter(fileName, false, Encoding.GetEncoding("Shift_JIS"));
                 // The section header is written back so the file keeps an INI shape, even though
                 // ReadIniFile ignores it.
                 streamWriter.WriteLine("[NumbersBrowser1]");
@@ -630,10 +637,6 @@ namespace NumbersBrowser.Common
                 streamWriter.WriteLine("ColorFourAnaIntervalLow=" + ColorFourAnaIntervalLow);
                 streamWriter.WriteLine("ColorFourAnaSlideSlide=" + ColorFourAnaSlideSlide);
                 streamWriter.WriteLine("AfKbn=" + AfKbn);
-                // Close flushes the buffered lines; if an exception is thrown before it, the file
-                // may be left truncated.
-                streamWriter.Close();
-
             }
             catch (FileNotFoundException)
             {
@@ -641,6 +644,15 @@ namespace NumbersBrowser.Common
                 // reach the caller.
                 CmnMessage.ShowMsg("MSG010");
                 return false;
+            }
+            finally
+            {
+                // Close flushes the buffered lines, also when a write failed part way; the file
+                // then holds only the lines written before the failure.
+                if (streamWriter != null)
+                {
+                    streamWriter.Close();
+                }
             }
             return true;
         }

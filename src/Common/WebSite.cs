@@ -23,16 +23,21 @@ namespace NumbersBrowser.Common
                 // charset is not consulted.
                 Encoding enc = Encoding.GetEncoding(strEnc);
 
-                Stream st = WebRequest.Create(url).GetResponse().GetResponseStream();
+                // Disposing the response closes its stream and the connection, also when reading
+                // the body fails.
+                using (WebResponse res = WebRequest.Create(url).GetResponse())
+                {
+                    Stream st = res.GetResponseStream();
 
-                StreamReader sr = new StreamReader(st, enc);
+                    StreamReader sr = new StreamReader(st, enc);
 
-                string strContent = sr.ReadToEnd();
+                    string strContent = sr.ReadToEnd();
 
-                sr.Close();
-                st.Close();
+                    sr.Close();
+                    st.Close();
 
-                return strContent;
+                    return strContent;
+                }
             }
             catch
             {
