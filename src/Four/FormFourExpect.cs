@@ -19,8 +19,8 @@ namespace NumbersBrowser.Four
         private Thread thread;
         /// <summary>
         /// Set to true when a prediction thread starts. Clicking the button again, or closing the
-        /// screen, sets it to false, and the worker loop reads that as a request to stop. The worker's finally block also
-        /// sets it back to false.
+        /// screen, sets it to false, and the worker loop reads that as a request to stop. The
+        /// worker's finally block also sets it back to false.
         /// </summary>
         private bool thread_flg;
 
