@@ -15,9 +15,9 @@ namespace NumbersBrowser.Four
     {
         #region 変数等
 
-        private Object gDefaultColor = SystemColors.Control;
-        private Object gHitColor;
-        private Object gMarkColor;
+        private Color gDefaultColor = SystemColors.Control;
+        private Color gHitColor;
+        private Color gMarkColor;
         private static FormFourAnaBuyNumber formFourAnaBuyNumber = null;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -284,12 +284,11 @@ namespace NumbersBrowser.Four
                     this.GridView.Rows.Add(Data.Kaisu, Data.Bango1, Data.Bango2, Data.Bango3, Data.Bango4, CmnKbn.GetKbnBtrToName("KBN005_STRAIGHT"));
                     // Rows.Add appends, so the new row's index equals intGokei before it is
                     // incremented. Cells 1 to 4 are the digit columns and cell 0 is the draw
-                    // number. The cast needs gHitColor to hold a Color, which the start of this
-                    // method sets.
-                    GridView.Rows[intGokei].Cells[1].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[2].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[3].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[4].Style.BackColor = (Color)gHitColor;
+                    // number. gHitColor is set at the start of this method.
+                    GridView.Rows[intGokei].Cells[1].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[2].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[3].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[4].Style.BackColor = gHitColor;
 
                     // intGokei must go up only after styling, or the colour lands on the next
                     // row's index.
@@ -325,10 +324,10 @@ namespace NumbersBrowser.Four
                     intBox++;
 
                     this.GridView.Rows.Add(Data.Kaisu, Data.Bango1, Data.Bango2, Data.Bango3, Data.Bango4, CmnKbn.GetKbnBtrToName("KBN005_BOX"));
-                    GridView.Rows[intGokei].Cells[1].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[2].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[3].Style.BackColor = (Color)gHitColor;
-                    GridView.Rows[intGokei].Cells[4].Style.BackColor = (Color)gHitColor;
+                    GridView.Rows[intGokei].Cells[1].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[2].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[3].Style.BackColor = gHitColor;
+                    GridView.Rows[intGokei].Cells[4].Style.BackColor = gHitColor;
 
                     intGokei++;
                 }
