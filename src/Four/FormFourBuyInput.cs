@@ -87,7 +87,7 @@ namespace NumbersBrowser.Four
             // properties set by the caller. Any other value only sets the draw count.
             switch (mMode)
             {
-                case 1:     // 入力モード
+                case CmnConst.CREATE_MODE:     // 入力モード
                     this.Text = "データ登録：" + CmnKbn.GetKbnBtrToName("KBN004_FOUR");
 
                     // 既存データから当日の次回数を算出
@@ -103,7 +103,7 @@ namespace NumbersBrowser.Four
                     txtKaisu.Text = tmpKaisu.ToString();
                     txtKuchisu.Text = "1";
                     break;
-                case 2:     // 修正モード
+                case CmnConst.UPDATE_MODE:     // 修正モード
                     this.Text = "データ修正：" + CmnKbn.GetKbnBtrToName("KBN004_FOUR");
 
                     // In edit mode the draw count is locked because only the one record being
@@ -344,7 +344,7 @@ namespace NumbersBrowser.Four
                     return;
 
                 // 修正モード
-                if (mMode == 2)
+                if (mMode == CmnConst.UPDATE_MODE)
                 {
                     // データファイルの読み込み
                     NumbersBuyList newNumbersBuyList = new NumbersBuyList();

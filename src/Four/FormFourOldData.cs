@@ -229,19 +229,19 @@ namespace NumbersBrowser.Four
                     // Each BangoN value is used as an array index, so it must be 0 to 9. Any other
                     // value throws, the catch below shows MSG000, and rows already added stay in
                     // the grid.
-                    One[dataWk.Bango1] = "○";
+                    One[dataWk.Bango1] = CmnConst.NUMBER1_KIGOU;
 
                     // 2桁目
                     Two = new string[10];
-                    Two[dataWk.Bango2] = "○";
+                    Two[dataWk.Bango2] = CmnConst.NUMBER1_KIGOU;
 
                     // 3桁目
                     Three = new string[10];
-                    Three[dataWk.Bango3] = "○";
+                    Three[dataWk.Bango3] = CmnConst.NUMBER1_KIGOU;
 
                     // 4桁目
                     Four = new string[10];
-                    Four[dataWk.Bango4] = "○";
+                    Four[dataWk.Bango4] = CmnConst.NUMBER1_KIGOU;
 
                     // The value order must match the GridView2 column order: the count, then for
                     // each position a gray separator column (千, 百, 十, 一) taking "", followed by
@@ -331,10 +331,10 @@ namespace NumbersBrowser.Four
                 }
 
                 // 4桁Label
-                lblMark1.Text = "○";
-                lblMark2.Text = "◎";
-                lblMark3.Text = "●";
-                lblMark4.Text = "■";
+                lblMark1.Text = CmnConst.NUMBER1_KIGOU;
+                lblMark2.Text = CmnConst.NUMBER2_KIGOU;
+                lblMark3.Text = CmnConst.NUMBER3_KIGOU;
+                lblMark4.Text = CmnConst.NUMBER4_KIGOU;
 
                 foreach (FourData dataWk in fourDataList.SelectAll())
                 {
@@ -342,52 +342,52 @@ namespace NumbersBrowser.Four
                     All = new string[10];
 
                     // 抽選数字1個目
-                    All[dataWk.Bango1] = "○";
+                    All[dataWk.Bango1] = CmnConst.NUMBER1_KIGOU;
 
                     // Marks count how often a digit appears in one draw: each later position that
                     // hits the same digit raises its mark one step, ○ → ◎ → ● → ■. For example,
                     // 7717 gives All[7] = "●" and All[1] = "○", with every other cell empty.
-                    if (All[dataWk.Bango2] == "○")
+                    if (All[dataWk.Bango2] == CmnConst.NUMBER1_KIGOU)
                     {
-                        All[dataWk.Bango2] = "◎";
+                        All[dataWk.Bango2] = CmnConst.NUMBER2_KIGOU;
                     }
                     else
                     {
-                        All[dataWk.Bango2] = "○";
+                        All[dataWk.Bango2] = CmnConst.NUMBER1_KIGOU;
                     }
 
                     // The third digit can match at most two earlier positions, so ◎ is the highest
                     // mark it can find here and ■ cannot occur yet.
-                    if (All[dataWk.Bango3] == "◎")
+                    if (All[dataWk.Bango3] == CmnConst.NUMBER2_KIGOU)
                     {
-                        All[dataWk.Bango3] = "●";
+                        All[dataWk.Bango3] = CmnConst.NUMBER3_KIGOU;
                     }
-                    else if (All[dataWk.Bango3] == "○")
+                    else if (All[dataWk.Bango3] == CmnConst.NUMBER1_KIGOU)
                     {
-                        All[dataWk.Bango3] = "◎";
+                        All[dataWk.Bango3] = CmnConst.NUMBER2_KIGOU;
                     }
                     else
                     {
-                        All[dataWk.Bango3] = "○";
+                        All[dataWk.Bango3] = CmnConst.NUMBER1_KIGOU;
                     }
 
                     // Only the fourth digit can reach ■, which happens when all four digits are
                     // equal (for example 5555).
-                    if (All[dataWk.Bango4] == "●")
+                    if (All[dataWk.Bango4] == CmnConst.NUMBER3_KIGOU)
                     {
-                        All[dataWk.Bango4] = "■";
+                        All[dataWk.Bango4] = CmnConst.NUMBER4_KIGOU;
                     }
-                    else if (All[dataWk.Bango4] == "◎")
+                    else if (All[dataWk.Bango4] == CmnConst.NUMBER2_KIGOU)
                     {
-                        All[dataWk.Bango4] = "●";
+                        All[dataWk.Bango4] = CmnConst.NUMBER3_KIGOU;
                     }
-                    else if (All[dataWk.Bango4] == "○")
+                    else if (All[dataWk.Bango4] == CmnConst.NUMBER1_KIGOU)
                     {
-                        All[dataWk.Bango4] = "◎";
+                        All[dataWk.Bango4] = CmnConst.NUMBER2_KIGOU;
                     }
                     else
                     {
-                        All[dataWk.Bango4] = "○";
+                        All[dataWk.Bango4] = CmnConst.NUMBER1_KIGOU;
                     }
 
                     // Values follow the GridView3 columns: the count, then digits 0 to 9.
