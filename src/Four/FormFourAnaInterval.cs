@@ -109,16 +109,16 @@ namespace NumbersBrowser.Four
                 }
 
                 //ファイルを読み込む
-                FourDataList FourDataList = new FourDataList();
+                FourDataList fourDataList = new FourDataList();
                 // ReadDataFile returns false when reading fails. In that case the grid stays empty
                 // and the thresholds are left as entered.
-                if (FourDataList.ReadDataFile() == false)
+                if (fourDataList.ReadDataFile() == false)
                 {
                     return;
                 }
 
                 //最新回数を取得
-                int kaisuu = FourDataList.GetNewest();
+                int kaisuu = fourDataList.GetNewest();
                 //配列定義
                 int[,] anaAryKaisuu = new int[10000, 40];
                 // Holds the draws counted since the last appearance for each of the forty columns.
@@ -136,33 +136,33 @@ namespace NumbersBrowser.Four
                 }
 
                 //クラスを宣言
-                FourData cls = new FourData();
+                FourData fourData;
 
                 //最新回から順に集計する
                 for (int i = kaisuu; i > 0; i--)
                 {
-                    cls = FourDataList.SelectKaisu(i);
+                    fourData = fourDataList.SelectKaisu(i);
                     // Column index is digit plus ten times the position (thousands 0-9, hundreds
                     // 10-19, tens 20-29, units 30-39). Row 0 of that column is the next free row,
                     // so each appearance writes the current gap into it and then advances it.
-                    anaAryKaisuu[anaAryKaisuu[0, cls.Bango1], cls.Bango1] = anaAryKaisuuKeisan[cls.Bango1];
-                    anaAryKaisuu[0, cls.Bango1]++;
+                    anaAryKaisuu[anaAryKaisuu[0, fourData.Bango1], fourData.Bango1] = anaAryKaisuuKeisan[fourData.Bango1];
+                    anaAryKaisuu[0, fourData.Bango1]++;
                     // Setting -1 here makes the increment below bring the gap back to 0, so the
                     // next stored value counts only the draws between two appearances. Example: if
                     // the digit appears in draws 10 and 7 of 10, row 1 gets 0 and row 2 gets 2.
-                    anaAryKaisuuKeisan[cls.Bango1] = -1;
+                    anaAryKaisuuKeisan[fourData.Bango1] = -1;
 
-                    anaAryKaisuu[anaAryKaisuu[0, cls.Bango2 + 10], cls.Bango2 + 10] = anaAryKaisuuKeisan[cls.Bango2 + 10];
-                    anaAryKaisuu[0, cls.Bango2 + 10]++;
-                    anaAryKaisuuKeisan[cls.Bango2 + 10] = -1;
+                    anaAryKaisuu[anaAryKaisuu[0, fourData.Bango2 + 10], fourData.Bango2 + 10] = anaAryKaisuuKeisan[fourData.Bango2 + 10];
+                    anaAryKaisuu[0, fourData.Bango2 + 10]++;
+                    anaAryKaisuuKeisan[fourData.Bango2 + 10] = -1;
 
-                    anaAryKaisuu[anaAryKaisuu[0, cls.Bango3 + 20], cls.Bango3 + 20] = anaAryKaisuuKeisan[cls.Bango3 + 20];
-                    anaAryKaisuu[0, cls.Bango3 + 20]++;
-                    anaAryKaisuuKeisan[cls.Bango3 + 20] = -1;
+                    anaAryKaisuu[anaAryKaisuu[0, fourData.Bango3 + 20], fourData.Bango3 + 20] = anaAryKaisuuKeisan[fourData.Bango3 + 20];
+                    anaAryKaisuu[0, fourData.Bango3 + 20]++;
+                    anaAryKaisuuKeisan[fourData.Bango3 + 20] = -1;
 
-                    anaAryKaisuu[anaAryKaisuu[0, cls.Bango4 + 30], cls.Bango4 + 30] = anaAryKaisuuKeisan[cls.Bango4 + 30];
-                    anaAryKaisuu[0, cls.Bango4 + 30]++;
-                    anaAryKaisuuKeisan[cls.Bango4 + 30] = -1;
+                    anaAryKaisuu[anaAryKaisuu[0, fourData.Bango4 + 30], fourData.Bango4 + 30] = anaAryKaisuuKeisan[fourData.Bango4 + 30];
+                    anaAryKaisuu[0, fourData.Bango4 + 30]++;
+                    anaAryKaisuuKeisan[fourData.Bango4 + 30] = -1;
 
                     // Every column ages by one draw per draw, including the four columns that were
                     // just reset.

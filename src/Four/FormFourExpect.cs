@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 using NumbersBrowser.Common;
 using NumbersBrowser.Numbers;
-using NumbersBrowser.Four;
 namespace NumbersBrowser.Four
 {
     /// <summary>
@@ -429,10 +428,9 @@ namespace NumbersBrowser.Four
                     }
 
                     //ランダムに組合せを取得する
-                    int[] iBango = new int[4];
                     // GetRandomFour applies the per-position include and exclude digits. The
                     // filters below only accept or reject its result.
-                    iBango = FourCommon.GetRandomFour(intInNumber, strOutNumber);
+                    int[] iBango = FourCommon.GetRandomFour(intInNumber, strOutNumber);
 
                     //指定類型抜く場合
                     if (!this.rdoKGMi.Checked)
@@ -932,7 +930,7 @@ namespace NumbersBrowser.Four
         private void btnOutNumber1_Click(object sender, EventArgs e)
         {
             //選択画面
-            NumbersBrowser.Numbers.FormSelectNumberMulti dlg = new NumbersBrowser.Numbers.FormSelectNumberMulti(this, 21, 9);
+            FormSelectNumberMulti dlg = new FormSelectNumberMulti(this, 21, 9);
             //データを渡す
             dlg.txtSelectNumber.Text = this.txtOutNumber1.Text;
             //画面起動
@@ -949,7 +947,7 @@ namespace NumbersBrowser.Four
         private void btnOutNumber2_Click(object sender, EventArgs e)
         {
             //選択画面
-            NumbersBrowser.Numbers.FormSelectNumberMulti dlg = new NumbersBrowser.Numbers.FormSelectNumberMulti(this, 22, 9);
+            FormSelectNumberMulti dlg = new FormSelectNumberMulti(this, 22, 9);
             //データを渡す
             dlg.txtSelectNumber.Text = this.txtOutNumber2.Text;
             //画面起動
@@ -966,7 +964,7 @@ namespace NumbersBrowser.Four
         private void btnOutNumber3_Click(object sender, EventArgs e)
         {
             //選択画面
-            NumbersBrowser.Numbers.FormSelectNumberMulti dlg = new NumbersBrowser.Numbers.FormSelectNumberMulti(this, 23, 9);
+            FormSelectNumberMulti dlg = new FormSelectNumberMulti(this, 23, 9);
             //データを渡す
             dlg.txtSelectNumber.Text = this.txtOutNumber3.Text;
             //画面起動
@@ -983,7 +981,7 @@ namespace NumbersBrowser.Four
         private void btnOutNumber4_Click(object sender, EventArgs e)
         {
             //選択画面
-            NumbersBrowser.Numbers.FormSelectNumberMulti dlg = new NumbersBrowser.Numbers.FormSelectNumberMulti(this, 24, 9);
+            FormSelectNumberMulti dlg = new FormSelectNumberMulti(this, 24, 9);
             //データを渡す
             dlg.txtSelectNumber.Text = this.txtOutNumber4.Text;
             //画面起動
@@ -1029,7 +1027,7 @@ namespace NumbersBrowser.Four
         private void btnAdd_Click(object sender, EventArgs e)
         {
             //各口数
-            int am = 0;
+            int intKuchisu = 0;
 
             // The per-ticket quantity must be present, numeric and between 1 and 10 before
             // anything is read from the data file.
@@ -1047,9 +1045,9 @@ namespace NumbersBrowser.Four
                 return;
             }
 
-            am = int.Parse(this.txtKuchisu.Text);
+            intKuchisu = int.Parse(this.txtKuchisu.Text);
             
-            if (!CmnUtility.RangeCheckNumber(am, 1, 10))
+            if (!CmnUtility.RangeCheckNumber(intKuchisu, 1, 10))
             {
                 //各口数を1～10の間で入力してください。
                 CmnMessage.ShowMsg("MSG005", new string[] { "各口数", "1", "10" });
@@ -1057,7 +1055,7 @@ namespace NumbersBrowser.Four
             }
 
             //継続回数
-            int cnu = 0;
+            int intRenKonyu = 0;
 
             // The repeat count has the same rules as the quantity, 1 to 10, because it sets how
             // many consecutive draws get a copy of each chosen row.
@@ -1075,9 +1073,9 @@ namespace NumbersBrowser.Four
                 return;
             }
 
-            cnu = int.Parse(this.txtRenKonyu.Text);
+            intRenKonyu = int.Parse(this.txtRenKonyu.Text);
 
-            if (!CmnUtility.RangeCheckNumber(cnu, 1, 10))
+            if (!CmnUtility.RangeCheckNumber(intRenKonyu, 1, 10))
             {
                 //継続回数を1～10の間で入力してください。
                 CmnMessage.ShowMsg("MSG005", new string[] { "継続回数", "1", "10" });
@@ -1129,7 +1127,7 @@ namespace NumbersBrowser.Four
 
             //回数の取得
             string bangoRan = "";
-            if (cnu == 1)
+            if (intRenKonyu == 1)
             {
                 bangoRan = intBuyKaisu.ToString() + "回として登録";
             }
@@ -1137,7 +1135,7 @@ namespace NumbersBrowser.Four
             { 
                 // With draw 101 and a repeat count of 3, the confirmation reads "101回～103回として登録".
                 bangoRan = intBuyKaisu.ToString() + "回～"
-                    + (intBuyKaisu + cnu - 1).ToString() + "回として登録";
+                    + (intBuyKaisu + intRenKonyu - 1).ToString() + "回として登録";
             }
 
             //確認メッセージ
@@ -1154,16 +1152,15 @@ namespace NumbersBrowser.Four
             NumbersBuyList buyList = new NumbersBuyList();
 
             //入力モードはパターンを使う
-            int intInputMode = 0;
             // This is read once, outside the loop, because every record in this batch uses the
             // same input mode.
-            intInputMode = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN003_PATTERN"));//パターン
+            int intInputMode = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN003_PATTERN"));//パターン
 
             //作成時間
             string timestamp = System.DateTime.Now.ToString("yyyyMMddHHmmss");
 
             //y回連続購入する場合
-            for (int j = 0; j < cnu; j ++)
+            for (int j = 0; j < intRenKonyu; j ++)
             {
                 //1レコード目が選択するならば
                 if (this.chkResult1.Checked)
@@ -1191,9 +1188,9 @@ namespace NumbersBrowser.Four
                     //入力モード
                     buy.InputMode = intInputMode;
                     //口数
-                    buy.Kuchisu = am;
+                    buy.Kuchisu = intKuchisu;
                     //購入金額
-                    buy.BuyKin = 200 * am;
+                    buy.BuyKin = 200 * intKuchisu;
                     //払い戻し金額
                     buy.HitKin = 0;
                     //作成時間
@@ -1229,9 +1226,9 @@ namespace NumbersBrowser.Four
                     //入力モード
                     buy.InputMode = intInputMode;
                     //口数
-                    buy.Kuchisu = am;
+                    buy.Kuchisu = intKuchisu;
                     //購入金額
-                    buy.BuyKin = 200 * am;
+                    buy.BuyKin = 200 * intKuchisu;
                     //払い戻し金額
                     buy.HitKin = 0;
                     //作成時間
@@ -1265,9 +1262,9 @@ namespace NumbersBrowser.Four
                     //入力モード
                     buy.InputMode = intInputMode;
                     //口数
-                    buy.Kuchisu = am;
+                    buy.Kuchisu = intKuchisu;
                     //購入金額
-                    buy.BuyKin = 200 * am;
+                    buy.BuyKin = 200 * intKuchisu;
                     //払い戻し金額
                     buy.HitKin = 0;
                     //作成時間
@@ -1301,9 +1298,9 @@ namespace NumbersBrowser.Four
                     //入力モード
                     buy.InputMode = intInputMode;
                     //口数
-                    buy.Kuchisu = am;
+                    buy.Kuchisu = intKuchisu;
                     //購入金額
-                    buy.BuyKin = 200 * am;
+                    buy.BuyKin = 200 * intKuchisu;
                     //払い戻し金額
                     buy.HitKin = 0;
                     //作成時間
@@ -1337,9 +1334,9 @@ namespace NumbersBrowser.Four
                     //入力モード
                     buy.InputMode = intInputMode;
                     //口数
-                    buy.Kuchisu = am;
+                    buy.Kuchisu = intKuchisu;
                     //購入金額
-                    buy.BuyKin = 200 * am;
+                    buy.BuyKin = 200 * intKuchisu;
                     //払い戻し金額
                     buy.HitKin = 0;
                     //作成時間

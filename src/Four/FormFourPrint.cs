@@ -21,7 +21,7 @@ namespace NumbersBrowser.Four
         private const int PRINT_SIZE_TATE = 3;
         private const int PRINT_SIZE_YOKO = 16;
         //印刷データリスト
-        private List<Four.FourBace> lstPrint;
+        private List<FourBace> lstPrint;
         //印刷買い方リスト
         private List<Int32> lstBuyMode;
         //グリッドの口数

@@ -206,11 +206,9 @@ namespace NumbersBrowser.Four
         /// <returns>重複数</returns>
         public int CheckDouituCount(int[] chkItem, int chkKaisu)
         {
-            FourData fourData = new FourData();
-
             // SelectKaisu may return null, in which case the comparisons below throw. The check
             // draw must therefore exist in the list.
-            fourData = this.SelectKaisu(chkKaisu);
+            FourData fourData = this.SelectKaisu(chkKaisu);
 
             int douituCount = 0;
             // Counts positions where the pick matches the draw digit in the same place. chkItem
@@ -242,9 +240,7 @@ namespace NumbersBrowser.Four
         /// <returns>前後数</returns>
         public int CheckSlideCount(int[] chkItem, int chkKaisu)
         {
-            FourData fourData = new FourData();
-
-            fourData = this.SelectKaisu(chkKaisu);
+            FourData fourData = this.SelectKaisu(chkKaisu);
 
             int[] chkSlide = new int[8];
 
