@@ -15,8 +15,8 @@ namespace NumbersBrowser.Three
     {
         #region 変数等
 
-        private Object gHitColor;
-        private Object gMarkColor;
+        private Color gHitColor;
+        private Color gMarkColor;
         private static FormThreeAnaBuyNumber formThreeAnaBuyNumber = null;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -226,9 +226,9 @@ namespace NumbersBrowser.Three
                 }
 
                 this.GridView.Rows.Add(Data.Kaisu, Data.Bango1, Data.Bango2, Data.Bango3, strStatus);
-                GridView.Rows[intGokei].Cells[1].Style.BackColor = (Color)gHitColor;
-                GridView.Rows[intGokei].Cells[2].Style.BackColor = (Color)gHitColor;
-                GridView.Rows[intGokei].Cells[3].Style.BackColor = (Color)gHitColor;
+                GridView.Rows[intGokei].Cells[1].Style.BackColor = gHitColor;
+                GridView.Rows[intGokei].Cells[2].Style.BackColor = gHitColor;
+                GridView.Rows[intGokei].Cells[3].Style.BackColor = gHitColor;
                 intGokei++;
             }
             this.txtStraightSum.Text = intStraight.ToString();
