@@ -150,19 +150,19 @@ namespace NumbersBrowser.Three {
 		/// <param name="e"></param>
 		private void FormThreeBuyInput_Load(object sender, EventArgs e) {
 			switch (mMode) {
-				case 1:
+				case CmnConst.CREATE_MODE:
 					//データ新規登録
 					Text = "データ登録：" + CmnKbn.GetKbnBtrToName("KBN004_THREE");
 
 					//データファイルを読み込む
-					ThreeDataList tdl = new ThreeDataList();
+					ThreeDataList threeDataList = new ThreeDataList();
 					// On a read failure this returns before the common default below, leaving the
 					// draw, ticket and consecutive-draw boxes empty; registering then stops at the
 					// empty-draw check.
-					if (tdl.ReadDataFile() == false)  return;
+					if (threeDataList.ReadDataFile() == false)  return;
 
 					//最大回数を取得
-					int maxKaisu = tdl.GetNewest() + 1;
+					int maxKaisu = threeDataList.GetNewest() + 1;
 
 					//回数にセット
 					txtKaisu.Text = maxKaisu.ToString();
@@ -171,7 +171,7 @@ namespace NumbersBrowser.Three {
 					txtKuchisu.Text = "1";
 					break;
 
-				case 2:
+				case CmnConst.UPDATE_MODE:
 					//データ修正
 					Text = "データ修正：" + CmnKbn.GetKbnBtrToName("KBN004_THREE");
 
@@ -377,7 +377,7 @@ namespace NumbersBrowser.Three {
 					//口数
 					buy.Kuchisu = kuchisu;
 					//投票金額（単位金額×口数）
-					buy.BuyKin = 200 * kuchisu;
+					buy.BuyKin = CmnConst.THREE_TANKA * kuchisu;
 					//的中金額
 					buy.HitKin = 0;
 					//作成タイムスタンプ
@@ -394,7 +394,7 @@ namespace NumbersBrowser.Three {
 				//エラーなし
 
 				//修正モードの場合
-				if (mMode == 2) {
+				if (mMode == CmnConst.UPDATE_MODE) {
 					//買目リストを読み込む
 					NumbersBuyList readbuyList = new NumbersBuyList();
 					// In edit mode the old entry is removed only after the new ones were written;

@@ -227,7 +227,7 @@ namespace NumbersBrowser.Three
             }
             // Purchases always start from the draw after the newest one on file. For example, a
             // newest draw of 5000 with 継続回数 3 registers draws 5001 to 5003.
-            int intNewest = (int)threeModeData.GetNewest();
+            int intNewest = threeModeData.GetNewest();
             intNewest = intNewest + 1;
 
             // 確認
@@ -238,8 +238,7 @@ namespace NumbersBrowser.Three
             }
             else
             {
-                int temp_Newest = intNewest + intRenKonyu - 1;
-                strMsg = intNewest.ToString() + "回～" + temp_Newest.ToString() + "回として登録";
+                strMsg = intNewest.ToString() + "回～" + (intNewest + intRenKonyu - 1).ToString() + "回として登録";
             }
             // A return value of 1 is treated as the user declining, and nothing is written.
             if (CmnMessage.ShowMsg("MSG006", new string[] { strMsg }) == 1)
@@ -274,7 +273,7 @@ namespace NumbersBrowser.Three
                     buyData.InputMode = intInputMode;
                     buyData.Kuchisu = intKuchisu;
                     // The amount is 200 per 口, so 3 口 gives 600.
-                    buyData.BuyKin = 200 * intKuchisu;
+                    buyData.BuyKin = CmnConst.THREE_TANKA * intKuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = strCreTimeStamp;
                     buyData.CreNo = 1;
@@ -294,7 +293,7 @@ namespace NumbersBrowser.Three
                     buyData.Condition = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"));
                     buyData.InputMode = intInputMode;
                     buyData.Kuchisu = intKuchisu;
-                    buyData.BuyKin = 200 * intKuchisu;
+                    buyData.BuyKin = CmnConst.THREE_TANKA * intKuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = strCreTimeStamp;
                     buyData.CreNo = 2;
@@ -314,7 +313,7 @@ namespace NumbersBrowser.Three
                     buyData.Condition = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"));
                     buyData.InputMode = intInputMode;
                     buyData.Kuchisu = intKuchisu;
-                    buyData.BuyKin = 200 * intKuchisu;
+                    buyData.BuyKin = CmnConst.THREE_TANKA * intKuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = strCreTimeStamp;
                     buyData.CreNo = 3;
@@ -334,7 +333,7 @@ namespace NumbersBrowser.Three
                     buyData.Condition = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"));
                     buyData.InputMode = intInputMode;
                     buyData.Kuchisu = intKuchisu;
-                    buyData.BuyKin = 200 * intKuchisu;
+                    buyData.BuyKin = CmnConst.THREE_TANKA * intKuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = strCreTimeStamp;
                     buyData.CreNo = 4;
@@ -354,7 +353,7 @@ namespace NumbersBrowser.Three
                     buyData.Condition = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"));
                     buyData.InputMode = intInputMode;
                     buyData.Kuchisu = intKuchisu;
-                    buyData.BuyKin = 200 * intKuchisu;
+                    buyData.BuyKin = CmnConst.THREE_TANKA * intKuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = strCreTimeStamp;
                     buyData.CreNo = 5;
@@ -597,7 +596,7 @@ namespace NumbersBrowser.Three
             }
             // The number of the newest stored draw; the repeat and slide filters compare
             // candidates against this draw.
-            int intDouitu = (int)dataList.GetNewest();
+            int intNewest = dataList.GetNewest();
 
             
             // 試行回数
@@ -736,7 +735,7 @@ namespace NumbersBrowser.Three
                     if (rdoZDMi.Checked == false)
                     {
                         // ゾロ目チェック
-                        int wkZoroCount = dataList.CheckDouituCount(wkArray, intDouitu);
+                        int wkZoroCount = dataList.CheckDouituCount(wkArray, intNewest);
                         if (rdoZD1.Checked == true && wkZoroCount != 1)
                         {
                             chkFlg = false;
@@ -758,7 +757,7 @@ namespace NumbersBrowser.Three
                     if (rdoSlMi.Checked == false)
                     {
                         // スライド数チェック
-                        int wkSlideCount = dataList.CheckSlideCount(wkArray, intDouitu);
+                        int wkSlideCount = dataList.CheckSlideCount(wkArray, intNewest);
                         if (rdoSl1Ko.Checked == true && wkSlideCount != 1)
                         {
                             chkFlg = false;

@@ -192,16 +192,16 @@ namespace NumbersBrowser.Three {
                 foreach (ThreeData data in list.SelectAll()) {
                     // Each position has its own array, so a repeated digit shows as one ○ in each
                     // digit block rather than a stronger mark.
-                    string[] dark100 = new string[10];
-                    string[] dark10 = new string[10];
-                    string[] dark1 = new string[10];
+                    string[] mark100 = new string[10];
+                    string[] mark10 = new string[10];
+                    string[] mark1 = new string[10];
 
                     // Each digit is used as an array index, so it must be 0 to 9. Any other value
                     // throws IndexOutOfRangeException. The catch below then shows the message, and
                     // the rows added before it stay in the grid.
-                    dark100[data.Bango1] = "○";
-                    dark10[data.Bango2] = "○";
-                    dark1[data.Bango3] = "○";
+                    mark100[data.Bango1] = CmnConst.NUMBER1_KIGOU;
+                    mark10[data.Bango2] = CmnConst.NUMBER1_KIGOU;
+                    mark1[data.Bango3] = CmnConst.NUMBER1_KIGOU;
 
                     // Values go in the grid's column order: draw number, a gray "百" separator, ten
                     // hundreds-digit cells, a gray "十" separator, ten tens-digit cells, a gray "一"
@@ -210,38 +210,38 @@ namespace NumbersBrowser.Three {
                     this.GridView2.Rows.Add(
                         data.Kaisu,
                         "",
-                        dark100[0],
-                        dark100[1],
-                        dark100[2],
-                        dark100[3],
-                        dark100[4],
-                        dark100[5],
-                        dark100[6],
-                        dark100[7],
-                        dark100[8],
-                        dark100[9],
+                        mark100[0],
+                        mark100[1],
+                        mark100[2],
+                        mark100[3],
+                        mark100[4],
+                        mark100[5],
+                        mark100[6],
+                        mark100[7],
+                        mark100[8],
+                        mark100[9],
                         "",
-                        dark10[0],
-                        dark10[1],
-                        dark10[2],
-                        dark10[3],
-                        dark10[4],
-                        dark10[5],
-                        dark10[6],
-                        dark10[7],
-                        dark10[8],
-                        dark10[9],
+                        mark10[0],
+                        mark10[1],
+                        mark10[2],
+                        mark10[3],
+                        mark10[4],
+                        mark10[5],
+                        mark10[6],
+                        mark10[7],
+                        mark10[8],
+                        mark10[9],
                         "",
-                        dark1[0],
-                        dark1[1],
-                        dark1[2],
-                        dark1[3],
-                        dark1[4],
-                        dark1[5],
-                        dark1[6],
-                        dark1[7],
-                        dark1[8],
-                        dark1[9]);
+                        mark1[0],
+                        mark1[1],
+                        mark1[2],
+                        mark1[3],
+                        mark1[4],
+                        mark1[5],
+                        mark1[6],
+                        mark1[7],
+                        mark1[8],
+                        mark1[9]);
                 }
 
                 // グリッドビュー位置設定（桁別）
@@ -276,51 +276,51 @@ namespace NumbersBrowser.Three {
 
                 // These texts replace the designer's legend, which shows ○ on all three labels.
                 // They must stay the same symbols the loop below writes.
-                this.lblMark1.Text = "○";
-                this.lblMark2.Text = "◎";
-                this.lblMark3.Text = "●";
+                this.lblMark1.Text = CmnConst.NUMBER1_KIGOU;
+                this.lblMark2.Text = CmnConst.NUMBER2_KIGOU;
+                this.lblMark3.Text = CmnConst.NUMBER3_KIGOU;
 
                 // データグリッドビューに再設定
                 foreach (ThreeData data in list.SelectAll()) {
                     // A fresh array per draw keeps marks from earlier rows out of this row.
                     // Entries left null show as empty cells.
-                    string[] dark = new string[10];
+                    string[] mark = new string[10];
 
                     // The marks count how often each digit came up in this draw: ○ once, ◎ twice,
                     // ● three times. Bango1 always starts a digit at ○, so only Bango2 and Bango3
                     // need to step a mark up.
-                    dark[data.Bango1] = "○";
-                    // If Bango2 repeats Bango1 it becomes ◎. For example, 5,5,2 gives dark[5] =
-                    // "◎" and dark[2] = "○".
-                    if (dark[data.Bango2] == "○") {
-                        dark[data.Bango2] = "◎";
+                    mark[data.Bango1] = CmnConst.NUMBER1_KIGOU;
+                    // If Bango2 repeats Bango1 it becomes ◎. For example, 5,5,2 gives mark[5] =
+                    // "◎" and mark[2] = "○".
+                    if (mark[data.Bango2] == CmnConst.NUMBER1_KIGOU) {
+                        mark[data.Bango2] = CmnConst.NUMBER2_KIGOU;
                     } else {
-                        dark[data.Bango2] = "○";
+                        mark[data.Bango2] = CmnConst.NUMBER1_KIGOU;
                     }
 
                     // ◎ must be tested before ○ so that a third hit goes to ● rather than back
-                    // down to ◎. For example, 7,7,7 ends with dark[7] = "●", and 3,8,3 ends with
-                    // dark[3] = "◎".
-                    if (dark[data.Bango3] == "◎") {
-                        dark[data.Bango3] = "●";
-                    } else if (dark[data.Bango3] == "○") {
-                        dark[data.Bango3] = "◎";
+                    // down to ◎. For example, 7,7,7 ends with mark[7] = "●", and 3,8,3 ends with
+                    // mark[3] = "◎".
+                    if (mark[data.Bango3] == CmnConst.NUMBER2_KIGOU) {
+                        mark[data.Bango3] = CmnConst.NUMBER3_KIGOU;
+                    } else if (mark[data.Bango3] == CmnConst.NUMBER1_KIGOU) {
+                        mark[data.Bango3] = CmnConst.NUMBER2_KIGOU;
                     } else {
-                        dark[data.Bango3] = "○";
+                        mark[data.Bango3] = CmnConst.NUMBER1_KIGOU;
                     }
 
                     this.GridView3.Rows.Add(
                         data.Kaisu,
-                        dark[0],
-                        dark[1],
-                        dark[2],
-                        dark[3],
-                        dark[4],
-                        dark[5],
-                        dark[6],
-                        dark[7],
-                        dark[8],
-                        dark[9]);
+                        mark[0],
+                        mark[1],
+                        mark[2],
+                        mark[3],
+                        mark[4],
+                        mark[5],
+                        mark[6],
+                        mark[7],
+                        mark[8],
+                        mark[9]);
                 }
 
                 // グリッドビュー位置設定（3桁）

@@ -29,7 +29,7 @@ namespace NumbersBrowser.Three
   public Boolean ReadDataFile()
   {
    //テキストファイルパス設定
-   string strFilePath = CmnConst.FILE_PATH + "NBDataThree.dat";
+   string strFilePath = CmnConst.FILE_PATH + CmnConst.DATA_FILE;
 
    //ファイル存在チェック
    if (!File.Exists(strFilePath))
@@ -57,7 +57,7 @@ namespace NumbersBrowser.Three
      tempData.Kaisu = int.Parse(value[0]);
 
      //抽選日
-     tempData.ChusenYMD = value[1].ToString();
+     tempData.ChusenYMD = value[1];
 
      //番号
      tempData.Bango1 = int.Parse(value[2]); //第1指定
@@ -104,7 +104,7 @@ namespace NumbersBrowser.Three
   public Boolean WriteDataFile(Boolean bolTuikiMode)
   {
    //テキストファイルパス設定
-   string outFilePath = CmnConst.FILE_PATH + "NBDataThree.dat";
+   string outFilePath = CmnConst.FILE_PATH + CmnConst.DATA_FILE;
 
    //ファイル存在チェック
    if (!File.Exists(outFilePath))
@@ -199,9 +199,8 @@ namespace NumbersBrowser.Three
   /// </summary>
   public int CheckDouituCount(int[] chkItem , int chkKaisu)
   {
-   ThreeData tempData = new ThreeData();
    // If the draw count is missing, tempData is null and the following comparisons throw.
-   tempData = this.SelectKaisu(chkKaisu);
+   ThreeData tempData = this.SelectKaisu(chkKaisu);
 
    //戻り値
    int intRet = 0;
@@ -233,8 +232,7 @@ namespace NumbersBrowser.Three
   /// </summary>
   public int CheckSlideCount(int[] chkItem , int chkKaisu)
   {
-   ThreeData tempData = new ThreeData();
-   tempData = this.SelectKaisu(chkKaisu);
+   ThreeData tempData = this.SelectKaisu(chkKaisu);
 
    //取得値算出
    int[] intSlideNumber = {tempData.Bango1 - 1 , tempData.Bango1 + 1
