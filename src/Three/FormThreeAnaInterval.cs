@@ -140,9 +140,9 @@ namespace NumbersBrowser.Three {
                 // Row 0 of each column is the next free row index, so stored gaps start at row 1.
                 // The table holds at most 9999 gaps per column; more go out of range and end in
                 // the catch below.
-                for (int num = 0; num < 30; num++) {
-                    iKaisai[0, num] = 1;
-                    iInterval[num] = 0;
+                for (int col = 0; col < 30; col++) {
+                    iKaisai[0, col] = 1;
+                    iInterval[col] = 0;
                 }
 
                 // Draws are walked from newest back to draw 1, so each column's list runs newest
@@ -150,11 +150,10 @@ namespace NumbersBrowser.Three {
                 // that count is stored in the next free row, then reset to -1 so the increment
                 // below brings it to 0 for this draw. Example: a digit seen in draws 10 and 7 with
                 // newest 12 stores 2 (draws 12 and 11), then 2 (draws 9 and 8).
-                for (int Kaisu = iMaxKai; Kaisu > 0; Kaisu--) {
+                for (int kaisu = iMaxKai; kaisu > 0; kaisu--) {
 
-                    ThreeData threeData = new ThreeData();
                     // ３データの取得
-                    threeData = datalist.SelectKaisu(Kaisu);
+                    ThreeData threeData = datalist.SelectKaisu(kaisu);
 
                     // 第１位
                     iKaisai[iKaisai[0, threeData.Bango1], threeData.Bango1] = iInterval[threeData.Bango1];
@@ -171,23 +170,23 @@ namespace NumbersBrowser.Three {
                     iKaisai[0, threeData.Bango3 + 20]++;
                     iInterval[threeData.Bango3 + 20] = -1;
 
-                    for (int num = 0; num < 30; num++) {
-                        iInterval[num]++;
+                    for (int col = 0; col < 30; col++) {
+                        iInterval[col]++;
                     }
                 }
 
                 // Closes each list with the gap between the oldest appearance and draw 1. A digit
                 // that never appeared gets a single entry equal to the whole draw count.
-                for (int num = 0; num < 30; num++) {
-                    iKaisai[iKaisai[0, num], num] = iInterval[num];
+                for (int col = 0; col < 30; col++) {
+                    iKaisai[iKaisai[0, col], col] = iInterval[col];
                 }
 
                 // After the closing entry, row 0 equals the number of stored gaps for that column,
                 // so iMax is the longest list.
                 int iMax = 0;
-                for (int num = 0; num < 30; num++) {
-                    if (iMax < iKaisai[0, num]) {
-                        iMax = iKaisai[0, num];
+                for (int col = 0; col < 30; col++) {
+                    if (iMax < iKaisai[0, col]) {
+                        iMax = iKaisai[0, col];
                     }
                 }
                 
@@ -199,58 +198,58 @@ namespace NumbersBrowser.Three {
                 // i is the gap's stored row: row 1, the most recent gap, lands on the last grid
                 // row, and the oldest on the first. Example with iMax 3: rows read "3～2回前まで",
                 // "2回前から前回まで", "前回出現してから".
-                for (int num = 0; num < iMax; num++) {
-                    int i = iMax - num;
+                for (int row = 0; row < iMax; row++) {
+                    int i = iMax - row;
                     if (i == 1) {
-                        strArray[num, 0] = "前回出現してから";
+                        strArray[row, 0] = "前回出現してから";
                     } else if (i == 2) {
-                        strArray[num, 0] = i.ToString() + "回前から前回まで";
+                        strArray[row, 0] = i.ToString() + "回前から前回まで";
                     } else {
-                        strArray[num, 0] = i.ToString() + "～" + (i - 1).ToString() + "回前まで";
+                        strArray[row, 0] = i.ToString() + "～" + (i - 1).ToString() + "回前まで";
                     }
                 }
 
-                for (int num = 0; num < 30; num++) {
-                    for (int num2 = iMax; num2 > 0; num2--) {
-                        if (iKaisai[0, num] >= num2) {
-                            // num / 10 shifts past the separator columns. Digits 0-9 go to columns
+                for (int col = 0; col < 30; col++) {
+                    for (int gap = iMax; gap > 0; gap--) {
+                        if (iKaisai[0, col] >= gap) {
+                            // col / 10 shifts past the separator columns. Digits 0-9 go to columns
                             // 2-11, 10-19 to 13-22, 20-29 to 24-33. Columns with fewer gaps than
                             // iMax are bottom-aligned, which leaves their top cells null.
-                            strArray[iMax - num2, num + 2 + (num / 10)] = iKaisai[num2, num].ToString();
+                            strArray[iMax - gap, col + 2 + (col / 10)] = iKaisai[gap, col].ToString();
                         }
                     }
                 }
 
-                for (int num = 0; num < iMax; num++) {
+                for (int row = 0; row < iMax; row++) {
 
                     GridView.Rows.Add(
-                        strArray[num, 0], strArray[num, 1], strArray[num, 2], strArray[num, 3], strArray[num, 4],
-                        strArray[num, 5], strArray[num, 6], strArray[num, 7], strArray[num, 8], strArray[num, 9],
-                        strArray[num, 10], strArray[num, 11], strArray[num, 12], strArray[num, 13], strArray[num, 14],
-                        strArray[num, 15], strArray[num, 16], strArray[num, 17], strArray[num, 18], strArray[num, 19],
-                        strArray[num, 20], strArray[num, 21], strArray[num, 22], strArray[num, 23], strArray[num, 24],
-                        strArray[num, 25], strArray[num, 26], strArray[num, 27], strArray[num, 28], strArray[num, 29],
-                        strArray[num, 30], strArray[num, 31], strArray[num, 32], strArray[num, 33]
+                        strArray[row, 0], strArray[row, 1], strArray[row, 2], strArray[row, 3], strArray[row, 4],
+                        strArray[row, 5], strArray[row, 6], strArray[row, 7], strArray[row, 8], strArray[row, 9],
+                        strArray[row, 10], strArray[row, 11], strArray[row, 12], strArray[row, 13], strArray[row, 14],
+                        strArray[row, 15], strArray[row, 16], strArray[row, 17], strArray[row, 18], strArray[row, 19],
+                        strArray[row, 20], strArray[row, 21], strArray[row, 22], strArray[row, 23], strArray[row, 24],
+                        strArray[row, 25], strArray[row, 26], strArray[row, 27], strArray[row, 28], strArray[row, 29],
+                        strArray[row, 30], strArray[row, 31], strArray[row, 32], strArray[row, 33]
                     );
                     
                     if (chkHigh.Checked || chkLow.Checked) {
                         // 特定条件で背景色変更
-                        for (int num2 = 1; num2 <= 33; num2++) {
+                        for (int cell = 1; cell <= 33; cell++) {
 
                             // Null cells are the padding above a shorter column and must not reach
                             // int.Parse.
-                            if (strArray[num, num2] == null) {
+                            if (strArray[row, cell] == null) {
                                 continue;
                             }
                             // Cell text here was produced from int values above, so parsing back
                             // cannot fail on non-null cells.
-                            if (chkHigh.Checked && int.Parse(strArray[num, num2]) >= hValue) {
-                                GridView.Rows[num].Cells[num2].Style.BackColor = this.btnClrHigh.BackColor;
+                            if (chkHigh.Checked && int.Parse(strArray[row, cell]) >= hValue) {
+                                GridView.Rows[row].Cells[cell].Style.BackColor = this.btnClrHigh.BackColor;
                             }
                             // The low colour is applied after the high one, so a cell meeting both
                             // limits ends up in the low colour.
-                            if (chkLow.Checked && int.Parse(strArray[num, num2]) <= lValue) {
-                                GridView.Rows[num].Cells[num2].Style.BackColor = this.btnClrLow.BackColor;
+                            if (chkLow.Checked && int.Parse(strArray[row, cell]) <= lValue) {
+                                GridView.Rows[row].Cells[cell].Style.BackColor = this.btnClrLow.BackColor;
                             }
                         }
                     }

@@ -277,7 +277,7 @@ namespace NumbersBrowser.Three
 				int[,] sameInRow = new int[size, 3];
 				int i;
 				int j;
-				ThreeData threeData = new ThreeData();
+				ThreeData threeData;
 				// Here j is the next free row. It ends equal to count, and later loops reuse j as
 				// a digit index.
 				j = 0;
@@ -444,10 +444,10 @@ namespace NumbersBrowser.Three
 				{
 					kgTotal += kgCounts[i];
 				}
-				this.txtKGWari1.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[0] / (double)kgTotal * 100.0);
-				this.txtKGWari2.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[1] / (double)kgTotal * 100.0);
-				this.txtKGWari3.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[2] / (double)kgTotal * 100.0);
-				this.txtKGWari4.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[3] / (double)kgTotal * 100.0);
+				this.txtKGWari1.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[0] / kgTotal * 100.0);
+				this.txtKGWari2.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[1] / kgTotal * 100.0);
+				this.txtKGWari3.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[2] / kgTotal * 100.0);
+				this.txtKGWari4.Text = string.Format("{0:###,##0.0}%", (double)kgCounts[3] / kgTotal * 100.0);
 				this.txtLHSum1.Text = lhCounts[0].ToString();
 				this.txtLHSum2.Text = lhCounts[1].ToString();
 				this.txtLHSum3.Text = lhCounts[2].ToString();
@@ -457,10 +457,10 @@ namespace NumbersBrowser.Three
 				{
 					lhTotal += lhCounts[i];
 				}
-				this.txtLHWari1.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[0] / (double)lhTotal * 100.0);
-				this.txtLHWari2.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[1] / (double)lhTotal * 100.0);
-				this.txtLHWari3.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[2] / (double)lhTotal * 100.0);
-				this.txtLHWari4.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[3] / (double)lhTotal * 100.0);
+				this.txtLHWari1.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[0] / lhTotal * 100.0);
+				this.txtLHWari2.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[1] / lhTotal * 100.0);
+				this.txtLHWari3.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[2] / lhTotal * 100.0);
+				this.txtLHWari4.Text = string.Format("{0:###,##0.0}%", (double)lhCounts[3] / lhTotal * 100.0);
 				// Box 1 shows one repeated digit, box 2 shows two, box 3 shows three, and box 0
 				// shows draws with none.
 				this.txtZenSum1.Text = douitsuCounts[1].ToString();
@@ -472,10 +472,10 @@ namespace NumbersBrowser.Three
 				{
 					douitsuTotal += douitsuCounts[i];
 				}
-				this.txtZenWari1.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[1] / (double)douitsuTotal * 100.0);
-				this.txtZenWari2.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[2] / (double)douitsuTotal * 100.0);
-				this.txtZenWari3.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[3] / (double)douitsuTotal * 100.0);
-				this.txtZenWari0.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[0] / (double)douitsuTotal * 100.0);
+				this.txtZenWari1.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[1] / douitsuTotal * 100.0);
+				this.txtZenWari2.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[2] / douitsuTotal * 100.0);
+				this.txtZenWari3.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[3] / douitsuTotal * 100.0);
+				this.txtZenWari0.Text = string.Format("{0:###,##0.0}%", (double)douitsuCounts[0] / douitsuTotal * 100.0);
 				sumTotal = 0;
 				for (i = 0; i < 28; i++)
 				{
@@ -487,7 +487,7 @@ namespace NumbersBrowser.Three
 					{
 						i,
 						sumCounts[i],
-						(double)sumCounts[i] / (double)sumTotal * 100.0
+						(double)sumCounts[i] / sumTotal * 100.0
 					});
 				}
 				// Sorting by pattern keeps the sum table in order from 0 to 27.
@@ -500,9 +500,9 @@ namespace NumbersBrowser.Three
 				{
 					yokoTotal += douitsuCounts[i];
 				}
-				this.txtYokoWari2.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[2] / (double)yokoTotal * 100.0);
-				this.txtYokoWari3.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[3] / (double)yokoTotal * 100.0);
-				this.txtYokoWari0.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[0] / (double)yokoTotal * 100.0);
+				this.txtYokoWari2.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[2] / yokoTotal * 100.0);
+				this.txtYokoWari3.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[3] / yokoTotal * 100.0);
+				this.txtYokoWari0.Text = string.Format("{0:###,##0.0}%", (double)yokoCounts[0] / yokoTotal * 100.0);
 				// Scrolls so the newest listed draw is visible.
 				if (this.GridView.Rows.Count >= 1)
 				{

@@ -83,14 +83,14 @@ namespace NumbersBrowser.Three
                 // digits is counted at most once.
                 int[] cnt = new int[8];
 
-                ThreeDataList threed = new ThreeDataList();
-                if (!threed.ReadDataFile())
+                ThreeDataList threeDataList = new ThreeDataList();
+                if (!threeDataList.ReadDataFile())
                 {
                     return;
                 }
                 // The loop goes through every draw, even ones outside the range, so that the
                 // neighbours of the previous draw are always available.
-                foreach (ThreeData td in threed.SelectAll())
+                foreach (ThreeData td in threeDataList.SelectAll())
                 {
                     int slideCnt = 0;
                     // These flags make each digit count once even if it equals several neighbour
@@ -206,7 +206,7 @@ namespace NumbersBrowser.Three
                 else
                 {
                     // For example, 12 of 40 draws gives 30.0%.
-                    double wari = (double)cnt[0] / (double)goukei * 100;
+                    double wari = (double)cnt[0] / goukei * 100;
                     txtNasiWari.Text = string.Format("{0:###,##0.0}%", wari);
                 }
                 if (cnt[1] == 0 && goukei == 0)
@@ -215,7 +215,7 @@ namespace NumbersBrowser.Three
                 }
                 else
                 {
-                    double wari = (double)cnt[1] / (double)goukei * 100;
+                    double wari = (double)cnt[1] / goukei * 100;
                     txt1KoWari.Text = string.Format("{0:###,##0.0}%", wari);
                 }
                 if (cnt[2] == 0 && goukei == 0)
@@ -224,7 +224,7 @@ namespace NumbersBrowser.Three
                 }
                 else
                 {
-                    double wari = (double)cnt[2] / (double)goukei * 100;
+                    double wari = (double)cnt[2] / goukei * 100;
                     txt2KoWari.Text = string.Format("{0:###,##0.0}%", wari);
                 }
                 if (cnt[3] == 0 && goukei == 0)
@@ -233,7 +233,7 @@ namespace NumbersBrowser.Three
                 }
                 else
                 {
-                    double wari = (double)cnt[3] / (double)goukei * 100;
+                    double wari = (double)cnt[3] / goukei * 100;
                     txt3KoWari.Text = string.Format("{0:###,##0.0}%", wari);
                 }
 
