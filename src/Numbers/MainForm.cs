@@ -254,8 +254,8 @@ namespace NumbersBrowser.Numbers
 					intCount = 2;
 
 					// ナンバーズ3 - 回数（未登録）
-					bool flag = true;
-					while (flag == true)
+					bool blnMoreData = true;
+					while (blnMoreData == true)
 					{
 						objThreeData = new ThreeData();
 
@@ -284,16 +284,16 @@ namespace NumbersBrowser.Numbers
 						if (arr[intCount].Substring(1) == "")
 						{
 							// 終了
-							flag = false;
+							blnMoreData = false;
 						}
 					}
 
 					// ナンバーズ4 - 回数（未登録）
-					flag = true;
+					blnMoreData = true;
 					// Skips the separator and the element after it to reach the first 4-digit draw
 					// number.
 					intCount += 2;
-					while (flag == true)
+					while (blnMoreData == true)
 					{
 						objFourData = new FourData();
 
@@ -316,7 +316,7 @@ namespace NumbersBrowser.Numbers
 						if (arr[intCount].Substring(1) == "")
 						{
 							// 終了
-							flag = false;
+							blnMoreData = false;
 						}
 					}
 
@@ -391,8 +391,8 @@ namespace NumbersBrowser.Numbers
 						intCount = 2;
 
 						// ナンバーズ3 - 回数（未登録）
-						bool flag = true;
-						while (flag == true)
+						bool blnMoreData = true;
+						while (blnMoreData == true)
 						{
 							objThreeData = new ThreeData();
 
@@ -416,14 +416,14 @@ namespace NumbersBrowser.Numbers
 							if (arr[intCount].Substring(1) == "")
 							{
 								// 終了
-								flag = false;
+								blnMoreData = false;
 							}
 						}
 
 						// ナンバーズ4 - 回数（未登録）
-						flag = true;
+						blnMoreData = true;
 						intCount += 2;
-						while (flag == true)
+						while (blnMoreData == true)
 						{
 							objFourData = new FourData();
 
@@ -446,7 +446,7 @@ namespace NumbersBrowser.Numbers
 							if (arr[intCount].Substring(1) == "")
 							{
 								// 終了
-								flag = false;
+								blnMoreData = false;
 							}
 						}
 
@@ -489,7 +489,7 @@ namespace NumbersBrowser.Numbers
 				if (intDataVer == 1)
 				{
 					// 抽選データを取得する
-					strUrl = "http://www.mizuhobank.co.jp/takarakuji/numbers/backnumber/index.html";
+					strUrl = CmnConst.MIZUHO_PATH + CmnConst.MIZUHO_MAIN_URL;
 					strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 					// ネット上になし
@@ -508,8 +508,8 @@ namespace NumbersBrowser.Numbers
 
 					// The current-results page goes first, followed by every back-number link
 					// found on the index page.
-					lst3.Add("/takarakuji/numbers/numbers3/index.html");
-					lst4.Add("/takarakuji/numbers/numbers4/index.html");
+					lst3.Add(CmnConst.MIZUHO_NEW_THREE_URL);
+					lst4.Add(CmnConst.MIZUHO_NEW_FOUR_URL);
 
 					foreach (string wk in arr)
 					{
@@ -535,7 +535,7 @@ namespace NumbersBrowser.Numbers
 					foreach (string wk in lst3)
 					{
 						// 抽選データを取得する
-						strUrl = "http://www.mizuhobank.co.jp" + wk;
+						strUrl = CmnConst.MIZUHO_PATH + wk;
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 						// ネット上になし（この回別ページは飛ばし、取得済みのデータは保存する）
@@ -719,7 +719,7 @@ namespace NumbersBrowser.Numbers
 					foreach (string wk in lst4)
 					{
 						// 抽選データを取得する
-						strUrl = "http://www.mizuhobank.co.jp" + wk;
+						strUrl = CmnConst.MIZUHO_PATH + wk;
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 						// ネット上になし（この回別ページは飛ばし、取得済みのデータは保存する）
@@ -874,7 +874,7 @@ namespace NumbersBrowser.Numbers
 				if (intDataVer == 2)
 				{
 					// 抽選データを取得する
-					strUrl = "http://lotonumbers.info/";
+					strUrl = CmnConst.SOKUHO_PATH;
 					strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 					// ネット上になし
@@ -892,7 +892,7 @@ namespace NumbersBrowser.Numbers
 					// ナンバーズ3 - 未取得の回を補う
 					for (int intKaisu = objThreeDataList.GetNewest() + 1; intKaisu < objThreeSokuho.Kaisu; intKaisu++)
 					{
-						strUrl = "http://lotonumbers.info/numbers3/number/" + intKaisu.ToString() + ".html";
+						strUrl = CmnConst.SOKUHO_PATH + CmnConst.SOKUHO_THREE_URL + intKaisu.ToString() + ".html";
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 						// ネット上になし
@@ -911,7 +911,7 @@ namespace NumbersBrowser.Numbers
 					// ナンバーズ4 - 未取得の回を補う
 					for (int intKaisu = objFourDataList.GetNewest() + 1; intKaisu < objFourSokuho.Kaisu; intKaisu++)
 					{
-						strUrl = "http://lotonumbers.info/numbers4/number/" + intKaisu.ToString() + ".html";
+						strUrl = CmnConst.SOKUHO_PATH + CmnConst.SOKUHO_FOUR_URL + intKaisu.ToString() + ".html";
 						strWebDoc = WebSite.GetWebSite(strUrl, "UTF-8", true);
 
 						// ネット上になし
@@ -1027,9 +1027,9 @@ namespace NumbersBrowser.Numbers
 		private bool GetNewData()
 		{
 			ThreeDataList		objThreeDataList = new ThreeDataList();
-			ThreeData			objThreeData = new ThreeData();
+			ThreeData			objThreeData = null;
 			FourDataList		objFourDataList = new FourDataList();
-			FourData			objFourData = new FourData();
+			FourData			objFourData = null;
 
 			// ナンバーズ3	データ読込
 			if (objThreeDataList.ReadDataFile() == false)
@@ -1492,13 +1492,13 @@ namespace NumbersBrowser.Numbers
 		{
 			// Creates the 4-digit file with draw 1 when it is missing, so the first read has a
 			// record to show and later fetches have a starting point.
-			FileInfo fi = new FileInfo(CmnConst.FILE_PATH + "NBDataFour.dat");
+			FileInfo fi = new FileInfo(CmnConst.FILE_PATH + CmnConst.DATA_FILE_FOUR);
 			FourDataList		objFourDataList = null;
 			FourData			objFourData = null;
 
 			if (!fi.Exists)
 			{
-				FileStream fs = System.IO.File.Create(CmnConst.FILE_PATH + "NBDataFour.dat");
+				FileStream fs = System.IO.File.Create(CmnConst.FILE_PATH + CmnConst.DATA_FILE_FOUR);
 				if (fs != null)
 				{
 					fs.Close();
