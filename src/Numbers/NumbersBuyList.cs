@@ -34,7 +34,7 @@ namespace NumbersBrowser.Numbers
         {
             // This path must match the one in WriteBuyFile and CheckVersion, because all three
             // work on the same file.
-            string strFullFileName = CmnConst.FILE_PATH + "NBKonyu.dat";
+            string strFullFileName = CmnConst.FILE_PATH + CmnConst.BUY_FILE;
             if (!File.Exists(strFullFileName))
             {
                 // An empty file is created here so that WriteBuyFile, which refuses to run when
@@ -57,7 +57,7 @@ namespace NumbersBrowser.Numbers
                     // ignored.
                     string[] strNumbersData = sr.ReadLine().Split(',');
                     // ヘッダ確認
-                    if (strNumbersData[0] == "[NumbersBrowser2]")
+                    if (strNumbersData[0] == CmnConst.BUY_FILE_VER)
                     {
                         // The header can be anywhere in the file and is skipped, not checked, so
                         // this reader also accepts a file with no header.
@@ -111,7 +111,7 @@ namespace NumbersBrowser.Numbers
         {
             // This must be the same file that ReadBuyFile creates. Saving never creates the file
             // itself.
-            string strFullFileName = CmnConst.FILE_PATH + "NBKonyu.dat";
+            string strFullFileName = CmnConst.FILE_PATH + CmnConst.BUY_FILE;
             if (!File.Exists(strFullFileName))
             {
                 CmnMessage.ShowMsg("MSG033");
@@ -126,7 +126,7 @@ namespace NumbersBrowser.Numbers
                     // Overwrite mode writes the header and then the whole list, so the file always
                     // matches memory after this. UpdHitInfo and CheckVersion both save this way.
                     sw = new StreamWriter(strFullFileName, false, Encoding.GetEncoding("Shift_JIS"));
-                    sw.WriteLine("[NumbersBrowser2]");
+                    sw.WriteLine(CmnConst.BUY_FILE_VER);
                 }
                 else
                 {
@@ -236,8 +236,7 @@ namespace NumbersBrowser.Numbers
                     {
                         // When no result exists for the ticket's draw number, the ticket stays at
                         // Condition 0 and is tried again on a later run.
-                        ThreeData threeData = new ThreeData();
-                        threeData = threeDataList.SelectKaisu(listNumbersBuy[ii].Kaisu);
+                        ThreeData threeData = threeDataList.SelectKaisu(listNumbersBuy[ii].Kaisu);
                         if (threeData == null)
                         {
                             // 未抽選の場合
@@ -370,8 +369,7 @@ namespace NumbersBrowser.Numbers
                     // ナンバーズ4
                     if (listNumbersBuy[ii].NumbersModeDisp == CmnKbn.GetKbnBtrToName("KBN004_FOUR"))
                     {
-                        FourData fourData = new FourData();
-                        fourData = fourDataList.SelectKaisu(listNumbersBuy[ii].Kaisu);
+                        FourData fourData = fourDataList.SelectKaisu(listNumbersBuy[ii].Kaisu);
                         // The four-digit game is only handled when a result exists. Otherwise the
                         // ticket stays unchecked, just as in the three-digit branch.
                         if (fourData != null)
@@ -655,7 +653,7 @@ namespace NumbersBrowser.Numbers
             // This method converts a file without a header into the current format and saves it.
             // It does nothing when the file is missing, and it stops at the first line when that
             // line is the header.
-            string strFullFileName = CmnConst.FILE_PATH + "NBKonyu.dat";
+            string strFullFileName = CmnConst.FILE_PATH + CmnConst.BUY_FILE;
             if (!File.Exists(strFullFileName))
             {
                 return;
@@ -674,14 +672,14 @@ namespace NumbersBrowser.Numbers
                     // so its first line is a ticket like the others.
                     if (strCheck == "")
                     {
-                        if (strNumbersData[0] == "[NumbersBrowser2]")
+                        if (strNumbersData[0] == CmnConst.BUY_FILE_VER)
                         {
                             sr.Close();
                             // ヴァージョン一致
                             return;
                         }
                         // ヴァージョン不一致
-                        strCheck = "[NumbersBrowser2]";
+                        strCheck = CmnConst.BUY_FILE_VER;
                     }
                     NumbersBuy numbersBuy = new NumbersBuy();
                     numbersBuy.NumbersMode = int.Parse(strNumbersData[0]);
