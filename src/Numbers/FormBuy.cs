@@ -114,7 +114,7 @@ namespace NumbersBrowser.Numbers
                 //並べ替え
                 list.Sort();
                 // Colour settings are read from the INI file once per refresh, not once per row.
-                InitializeFile wk = new InitializeFile();
+                InitializeFile ini = new InitializeFile();
 
                 foreach (NumbersBuy buyData in list.SelectAll()) {
                     //回数指定の場合、検索条件に該当しない場合は表示しない
@@ -183,19 +183,19 @@ namespace NumbersBrowser.Numbers
                             buyData.Condition == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_BOX")) ||
                             buyData.Condition == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_SET_STRAIGHT")) ||
                             buyData.Condition == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_SET_BOX"))) {
-                            GridView.Rows[GridView.RowCount - 1].Cells["Bango1"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
-                            GridView.Rows[GridView.RowCount - 1].Cells["Bango2"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
-                            GridView.Rows[GridView.RowCount - 1].Cells["Bango3"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
+                            GridView.Rows[GridView.RowCount - 1].Cells["Bango1"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
+                            GridView.Rows[GridView.RowCount - 1].Cells["Bango2"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
+                            GridView.Rows[GridView.RowCount - 1].Cells["Bango3"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
                             //ナンバーズ4の場合
                             if (buyData.NumbersMode == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN004_FOUR"))) {
-                                GridView.Rows[GridView.RowCount - 1].Cells["Bango4"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
+                                GridView.Rows[GridView.RowCount - 1].Cells["Bango4"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
                             }
                         } if (buyData.Condition == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MINI"))) {
                             // A mini win marks only the second and third numbers. This branch is a
                             // separate if, not part of an else chain, so its order relative to the
                             // block above does not matter as long as the statuses stay distinct.
-                            GridView.Rows[GridView.RowCount - 1].Cells["Bango2"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
-                            GridView.Rows[GridView.RowCount - 1].Cells["Bango3"].Style.BackColor = ChangeArgbStrToColor(wk.ColorAllHit);
+                            GridView.Rows[GridView.RowCount - 1].Cells["Bango2"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
+                            GridView.Rows[GridView.RowCount - 1].Cells["Bango3"].Style.BackColor = ChangeArgbStrToColor(ini.ColorAllHit);
                         }
 
                         //合計
@@ -284,7 +284,7 @@ namespace NumbersBrowser.Numbers
         {
             //ナンバーズ3の購入画面を起動
             Three.FormThreeBuyInput form = new Three.FormThreeBuyInput();
-            form.Mode = 1;
+            form.Mode = CmnConst.CREATE_MODE;
             form.ShowDialog();
             // The dialog is disposed of before the refresh, and the list is reloaded whether or
             // not anything was saved.
@@ -303,7 +303,7 @@ namespace NumbersBrowser.Numbers
         {
             //ナンバーズ4の購入画面を起動
             Four.FormFourBuyInput form = new Four.FormFourBuyInput();
-            form.Mode = 1;
+            form.Mode = CmnConst.CREATE_MODE;
             form.ShowDialog();
             form.Dispose();
 
@@ -359,10 +359,10 @@ namespace NumbersBrowser.Numbers
                 form.txtBango2.Text = param[3];
                 form.txtBango3.Text = param[4];
                 form.txtKuchisu.Text = param[7];
-                // Mode 2 opens the input screen for editing an existing record, while the add
-                // buttons use Mode 1. CreNo and CreTimeStamp identify which record the input
+                // UPDATE_MODE opens the input screen for editing an existing record, while the
+                // add buttons use CREATE_MODE. CreNo and CreTimeStamp identify which record the input
                 // screen works on.
-                form.Mode = 2;
+                form.Mode = CmnConst.UPDATE_MODE;
                 form.Kaisu = int.Parse(param[1]);
                 form.CreTimeStamp = param[8];
                 form.CreNo = int.Parse(param[9]);
@@ -378,7 +378,7 @@ namespace NumbersBrowser.Numbers
                 form.txtBango3.Text = param[4];
                 form.txtBango4.Text = param[5];
                 form.txtKuchisu.Text = param[7];
-                form.Mode = 2;
+                form.Mode = CmnConst.UPDATE_MODE;
                 form.Kaisu = int.Parse(param[1]);
                 form.CreTimeStamp = param[8];
                 form.CreNo = int.Parse(param[9]);
