@@ -167,7 +167,7 @@ namespace NumbersBrowser.Numbers
 				// ──＜マウスポインタ＞
 				Cursor.Current = Cursors.WaitCursor;
 
-				this.Text = "NumbersBrowser";
+				this.Text = CmnConst.APP_NAME;
 
 				// ──＜初期設定＞
 				// 初期ファイルチェック
@@ -330,10 +330,10 @@ namespace NumbersBrowser.Numbers
 						// Only the entry containing this marker is read. The next element is the
 						// data version and the one after it is the update message, and all other
 						// entries are skipped.
-						if (arr[intCount].IndexOf("2.0.1") >= 0)
+						if (arr[intCount].IndexOf(CmnConst.APP_VER) >= 0)
 						{
 							intCount++;
-							intDataVer = int.Parse(arr[intCount].ToString());
+							intDataVer = int.Parse(arr[intCount]);
 
 							// アップデートメッセージ
 							intCount++;
@@ -456,10 +456,10 @@ namespace NumbersBrowser.Numbers
 						// バージョン情報
 						while (arr[intCount] != "\n")
 						{
-							if (arr[intCount].IndexOf("2.0.1") >= 0)
+							if (arr[intCount].IndexOf(CmnConst.APP_VER) >= 0)
 							{
 								intCount++;
-								intDataVer = int.Parse(arr[intCount].ToString());
+								intDataVer = int.Parse(arr[intCount]);
 
 								// アップデートメッセージ
 								intCount++;
