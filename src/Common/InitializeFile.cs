@@ -20,155 +20,155 @@ namespace NumbersBrowser.Common
         /// </summary>
         private String versionUpMsg;
         /// <summary>
-        /// 上限閾値(3秒上限)
+        /// インターバル分析：インターバル数（以上）の値
         /// </summary>
         private String intervalHigh;
         /// <summary>
-        /// 下限閾値(3秒下限)
+        /// インターバル分析：インターバル数（以下）の値
         /// </summary>
         private String intervalLow;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙Ａ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ3）：組合せAの縦補正値
         /// </summary>
         private String printThreeTateA;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙Ｂ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ3）：組合せBの縦補正値
         /// </summary>
         private String printThreeTateB;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙Ｃ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ3）：組合せCの縦補正値
         /// </summary>
         private String printThreeTateC;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙Ｄ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ3）：組合せDの縦補正値
         /// </summary>
         private String printThreeTateD;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙Ｅ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ3）：組合せEの縦補正値
         /// </summary>
         private String printThreeTateE;
         /// <summary>
-        /// 印刷(３秒縦連基礎用紙(くちくらみ))フラグ
+        /// 申込カード印刷（ナンバーズ3）：口数の縦補正値
         /// </summary>
         private String printThreeTateKuchisu;
         /// <summary>
-        /// 印刷(３秒横連基礎)フラグ
+        /// 申込カード印刷（ナンバーズ3）：横補正値
         /// </summary>
         private String printThreeYoko;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙Ａ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ4）：組合せAの縦補正値
         /// </summary>
         private String printFourTateA;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙Ｂ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ4）：組合せBの縦補正値
         /// </summary>
         private String printFourTateB;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙Ｃ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ4）：組合せCの縦補正値
         /// </summary>
         private String printFourTateC;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙Ｄ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ4）：組合せDの縦補正値
         /// </summary>
         private String printFourTateD;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙Ｅ)フラグ（くちくらみ含む）
+        /// 申込カード印刷（ナンバーズ4）：組合せEの縦補正値
         /// </summary>
         private String printFourTateE;
         /// <summary>
-        /// 印刷(４秒縦連基礎用紙(くちくらみ))フラグ
+        /// 申込カード印刷（ナンバーズ4）：口数の縦補正値
         /// </summary>
         private String printFourTateKuchisu;
         /// <summary>
-        /// 印刷(４秒横連基礎)フラグ
+        /// 申込カード印刷（ナンバーズ4）：横補正値
         /// </summary>
         private String printFourYoko;
         /// <summary>
-        /// 色１...すべて登場フラグ
+        /// 当選数字の背景色
         /// </summary>
         private String colorAllHit;
         /// <summary>
-        /// 色２...すべて登場マーカー隅
+        /// マーク数字の背景色
         /// </summary>
         private String colorAllMark;
         /// <summary>
-        /// 色３...すべて登場フラグ...大場基礎
+        /// 購入リスト：当選行の色
         /// </summary>
         private String colorAllHitLine;
         /// <summary>
-        /// 色４...同型番号マーカー隅...大場基礎・３秒
+        /// 出現数分析：最多数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaNumberMax;
         /// <summary>
-        /// 色５...欠品番号マーカー隅...大場基礎・３秒
+        /// 出現数分析：出現なし数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaNumberMin;
         /// <summary>
-        /// 色６...出現１回以下マーカー隅...大場基礎・３秒
+        /// 出現数分析：出現1回の数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaNumberOne;
         /// <summary>
-        /// 色７...同型どおしの場合の残し目で使用するマーカー全体背景色大場基礎用...大場基礎・３秒
+        /// パターン分析：前回と同じ数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaPatternDouitu;
         /// <summary>
-        /// 色８...横連頻出型マーカー全体背景色大場基礎用...大場基礎・３秒
+        /// パターン分析：横並び同数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaPatternYoko;
         /// <summary>
-        /// 色９...全型マーカー全体背景色大場基礎用...大場基礎・３秒
+        /// パターン分析：前回と同じかつ横並びの色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaPatternAll;
         /// <summary>
-        /// 色１０...上限閾値以上の場合の間隔で使用するマーカー全体背景色...大場基礎・３秒
+        /// インターバル分析：インターバル数（以上）の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaIntervalHigh;
         /// <summary>
-        /// 色１１...下限閾値以下の場合の間隔で使用するマーカー全体背景色...大場基礎・３秒
+        /// インターバル分析：インターバル数（以下）の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaIntervalLow;
         /// <summary>
-        /// 色１...すべて登場フラグ
+        /// スライド分析：スライド数字の色（ナンバーズ3）
         /// </summary>
         private String colorThreeAnaSlideSlide;
         /// <summary>
-        /// 色４...同型番号マーカー隅
+        /// 出現数分析：最多数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaNumberMax;
         /// <summary>
-        /// 色５...欠品番号マーカー隅
+        /// 出現数分析：出現なし数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaNumberMin;
         /// <summary>
-        /// 色６...出現１回以下マーカー隅
+        /// 出現数分析：出現1回の数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaNumberOne;
         /// <summary>
-        /// 色８...横連頻出マーカー全体背景色大場基礎用 
+        /// パターン分析：前回と同じ数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaPatternDouitu;
         /// <summary>
-        /// 色８...横連頻出マーカー全体背景色大場基礎用
+        /// パターン分析：横並び同数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaPatternYoko;
         /// <summary>
-        /// 色９...全型マーカー全体背景色大場基礎用...大場基礎・４秒
+        /// パターン分析：前回と同じかつ横並びの色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaPatternAll;
         /// <summary>
-        /// 色１０...上限閾値以上の場合の間隔で使用するマーカー全体背景色...大場基礎・４秒
+        /// インターバル分析：インターバル数（以上）の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaIntervalHigh;
         /// <summary>
-        /// 色１１...下限閾値以下の場合の間隔で使用するマーカー全体背景色...大場基礎・４秒
+        /// インターバル分析：インターバル数（以下）の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaIntervalLow;
         /// <summary>
-        /// 色１...すべて登場フラグ
+        /// スライド分析：スライド数字の色（ナンバーズ4）
         /// </summary>
         private String colorFourAnaSlideSlide;
         /// <summary>
-        /// 赤線...あふり分析で二度当たり判定用に使用...大場基礎
+        /// アフィリエイト取得先区分
         /// </summary>
         private String afKbn;
 
@@ -399,7 +399,7 @@ namespace NumbersBrowser.Common
         public bool ReadIniFile()
         {
             // INIファイル「NB.ini」の読み込み
-            String fileName = CmnConst.FILE_PATH + "NB.ini";
+            String fileName = CmnConst.FILE_PATH + CmnConst.INI_FILE;
 
             // The file is never created here; a missing NB.ini is reported and the method returns
             // false before anything is read.
@@ -578,7 +578,7 @@ namespace NumbersBrowser.Common
         public bool WriteIniFile()
         {
             // INIファイル「NB.ini」の書込み
-            String fileName = CmnConst.FILE_PATH + "NB.ini";
+            String fileName = CmnConst.FILE_PATH + CmnConst.INI_FILE;
             // Writing requires the file to already exist; this method never creates NB.ini from
             // scratch.
             if (!File.Exists(fileName))
@@ -657,20 +657,20 @@ namespace NumbersBrowser.Common
             return true;
         }
         /// <summary>
-        /// Returns true immediately when the stored version already matches "2.0.1". Otherwise it
-        /// stamps the new version, fills only settings that are still null with defaults, keeping
-        /// values the user already saved, and rewrites the file. It returns true even when that
-        /// write fails.
+        /// Returns true immediately when the stored version already matches CmnConst.APP_VER.
+        /// Otherwise it stamps the new version, fills only settings that are still null with
+        /// defaults, keeping values the user already saved, and rewrites the file. It returns true
+        /// even when that write fails.
         /// </summary>
         public bool CheckVersion()
         {
-            if (Ver == "2.0.1")
+            if (Ver == CmnConst.APP_VER)
             {
                 return true;
             }
             // The version is set before defaults are applied so the rewritten file records the new
             // version and the defaulting runs only once per upgrade.
-            Ver = "2.0.1";
+            Ver = CmnConst.APP_VER;
             // A value of "0" means the version-up message is still unread, per the field's
             // comment.
             if (VersionUpMsg == null)
@@ -749,89 +749,89 @@ namespace NumbersBrowser.Common
                 // Colours are stored as four comma-separated numbers, here "255, 255, 255, 128";
                 // the leading 255 in every default suggests alpha first, as in Color.FromArgb, but
                 // the parsing is done by code that uses these values.
-                ColorAllHit = "255, 255, 255, 128";
+                ColorAllHit = CmnConst.CLR_ALL_HIT;
             }
             if (ColorAllMark == null)
             {
-                ColorAllMark = "255, 128, 128, 128";
+                ColorAllMark = CmnConst.CLR_ALL_MARK;
             }
             if (ColorAllHitLine == null)
             {
-                ColorAllHitLine = "255, 255, 255, 0";
+                ColorAllHitLine = CmnConst.CLR_ALL_HIT_LINE;
             }
             // The Three and Four colour sets use identical defaults, so both start looking the
             // same until changed separately.
             if (ColorThreeAnaNumberMax == null)
             {
-                ColorThreeAnaNumberMax = "255, 154, 205, 50";
+                ColorThreeAnaNumberMax = CmnConst.CLR_THREE_NUMBER_MAX;
             }
             if (ColorThreeAnaNumberMin == null)
             {
-                ColorThreeAnaNumberMin = "255, 211, 211, 211";
+                ColorThreeAnaNumberMin = CmnConst.CLR_THREE_NUMBER_MIN;
             }
             if (ColorThreeAnaNumberOne == null)
             {
-                ColorThreeAnaNumberOne = "255, 173, 255, 47";
+                ColorThreeAnaNumberOne = CmnConst.CLR_THREE_NUMBER_ONE;
             }
             if (ColorThreeAnaPatternDouitu == null)
             {
-                ColorThreeAnaPatternDouitu = "255, 173, 255, 47";
+                ColorThreeAnaPatternDouitu = CmnConst.CLR_THREE_PATTERN_DOUITU;
             }
             if (ColorThreeAnaPatternYoko == null)
             {
-                ColorThreeAnaPatternYoko = "255, 65, 105, 225";
+                ColorThreeAnaPatternYoko = CmnConst.CLR_THREE_PATTERN_YOKO;
             }
             if (ColorThreeAnaPatternAll == null)
             {
-                ColorThreeAnaPatternAll = "255, 255, 140, 0";
+                ColorThreeAnaPatternAll = CmnConst.CLR_THREE_PATTERN_ALL;
             }
             if (ColorThreeAnaIntervalHigh == null)
             {
-                ColorThreeAnaIntervalHigh = "255, 255, 0, 0";
+                ColorThreeAnaIntervalHigh = CmnConst.CLR_THREE_INTERVAL_HIGH;
             }
             if (ColorThreeAnaIntervalLow == null)
             {
-                ColorThreeAnaIntervalLow = "255, 124, 252, 0";
+                ColorThreeAnaIntervalLow = CmnConst.CLR_THREE_INTERVAL_LOW;
             }
             if (ColorThreeAnaSlideSlide == null)
             {
-                ColorThreeAnaSlideSlide = "255, 255, 255, 0";
+                ColorThreeAnaSlideSlide = CmnConst.CLR_THREE_SLIDE_SLIDE;
             }
             if (ColorFourAnaNumberMax == null)
             {
-                ColorFourAnaNumberMax = "255, 154, 205, 50";
+                ColorFourAnaNumberMax = CmnConst.CLR_FOUR_NUMBER_MAX;
             }
             if (ColorFourAnaNumberMin == null)
             {
-                ColorFourAnaNumberMin = "255, 211, 211, 211";
+                ColorFourAnaNumberMin = CmnConst.CLR_FOUR_NUMBER_MIN;
             }
             if (ColorFourAnaNumberOne == null)
             {
-                ColorFourAnaNumberOne = "255, 173, 255, 47";
+                ColorFourAnaNumberOne = CmnConst.CLR_FOUR_NUMBER_ONE;
             }
             if (ColorFourAnaPatternDouitu == null)
             {
-                ColorFourAnaPatternDouitu = "255, 173, 255, 47";
+                ColorFourAnaPatternDouitu = CmnConst.CLR_FOUR_PATTERN_DOUITU;
             }
             if (ColorFourAnaPatternYoko == null)
             {
-                ColorFourAnaPatternYoko = "255, 65, 105, 225";
+                ColorFourAnaPatternYoko = CmnConst.CLR_FOUR_PATTERN_YOKO;
             }
             if (ColorFourAnaPatternAll == null)
             {
-                ColorFourAnaPatternAll = "255, 255, 140, 0";
+                ColorFourAnaPatternAll = CmnConst.CLR_FOUR_PATTERN_ALL;
             }
             if (ColorFourAnaIntervalHigh == null)
             {
-                ColorFourAnaIntervalHigh = "255, 255, 0, 0";
+                ColorFourAnaIntervalHigh = CmnConst.CLR_FOUR_INTERVAL_HIGH;
             }
             if (ColorFourAnaIntervalLow == null)
             {
-                ColorFourAnaIntervalLow = "255, 124, 252, 0";
+                ColorFourAnaIntervalLow = CmnConst.CLR_FOUR_INTERVAL_LOW;
             }
             if (ColorFourAnaSlideSlide == null)
             {
-                ColorFourAnaSlideSlide = "255, 255, 255, 0";
+                ColorFourAnaSlideSlide = CmnConst.CLR_FOUR_SLIDE_SLIDE;
             }
             if (AfKbn == null)
             {
