@@ -57,9 +57,9 @@ namespace NumbersBrowser.Common
         /// <summary>数記号4</summary>
         public const string NUMBER4_KIGOU = "■";
 
-        /// <summary>散布図登録モード　新規登録</summary>
+        /// <summary>購入データ登録モード　新規登録</summary>
         public const int CREATE_MODE = 1;
-        /// <summary>散布図登録モード　変更</summary>
+        /// <summary>購入データ登録モード　変更</summary>
         public const int UPDATE_MODE = 2;
 
         /// <summary>アフィリエイト　取得先URL1　</summary>

@@ -152,9 +152,8 @@ namespace NumbersBrowser.Common
             if (str != "")
             {
                 strRes = ChgDateAddKigou(str);
-                DateTime dateRes;
                 // Input of any other length makes strRes empty, and DateTime.Parse then throws.
-                dateRes = DateTime.Parse(strRes);
+                DateTime dateRes = DateTime.Parse(strRes);
                 // DayOfWeek counts from 0 for Sunday, so the cases run from Sunday to Saturday.
                 switch ((int)dateRes.DayOfWeek)
                 {
@@ -199,17 +198,16 @@ namespace NumbersBrowser.Common
 
             if (str != "")
             {
-                DateTime Date;
                 // Parsing follows the current culture, and unparseable text throws. A mode other
                 // than 1 or 2 returns an empty string.
-                Date = DateTime.Parse(str);
+                DateTime date = DateTime.Parse(str);
                 switch (mode)
                 {
                     case 1:
-                        strRes = Date.ToString("yyyyMMdd");
+                        strRes = date.ToString("yyyyMMdd");
                         break;
                     case 2:
-                        strRes = Date.ToString("yyyyMMddHHmmss");
+                        strRes = date.ToString("yyyyMMddHHmmss");
                         break;
                     default:
                         break;
