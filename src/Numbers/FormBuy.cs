@@ -360,8 +360,8 @@ namespace NumbersBrowser.Numbers
                 form.txtBango3.Text = param[4];
                 form.txtKuchisu.Text = param[7];
                 // UPDATE_MODE opens the input screen for editing an existing record, while the
-                // add buttons use CREATE_MODE. CreNo and CreTimeStamp identify which record the input
-                // screen works on.
+                // add buttons use CREATE_MODE. CreNo and CreTimeStamp identify which record the
+                // input screen works on.
                 form.Mode = CmnConst.UPDATE_MODE;
                 form.Kaisu = int.Parse(param[1]);
                 form.CreTimeStamp = param[8];
