@@ -202,10 +202,7 @@ namespace NumbersBrowser.Four
                 if (!PatternExpectCheck())
                 {
                     //状態メッセージ
-                    this.Invoke(new MyDelegate(delegate
-                    {
-                        this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
-                    }));
+                    SetStatusMsg("*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***");
                     // When the include/exclude conflict check fails, its message has already been
                     // shown. This return still goes through the finally block.
                     return;
@@ -227,10 +224,7 @@ namespace NumbersBrowser.Four
                     if (dispList.Count == 0) 
                     {
                         //状態メッセージ
-                        this.Invoke(new MyDelegate(delegate
-                        {
-                            this.StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
-                        }));
+                        SetStatusMsg("*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***");
 
                         //予想結果が取得できなかったメッセージ
                         CmnMessage.ShowMsg("MSG018");
@@ -242,12 +236,9 @@ namespace NumbersBrowser.Four
                     else
                     {
                         //状態メッセージ
-                        this.Invoke(new MyDelegate(delegate
-                        {
-                            this.StatusMsg.Text =
-                                "*** 予想中止（" + dispList.Count.ToString() + "/"
-                                + intExpMaxCnt.ToString() + "）***";
-                        }));
+                        SetStatusMsg(
+                            "*** 予想中止（" + dispList.Count.ToString() + "/"
+                            + intExpMaxCnt.ToString() + "）***");
 
                         //予想結果が一部のみ取得できたメッセージ
                         if (intMode == CD_MODE)
@@ -265,12 +256,9 @@ namespace NumbersBrowser.Four
                 else
                 {
                     //状態メッセージ
-                    this.Invoke(new MyDelegate(delegate
-                    {
-                        this.StatusMsg.Text =
-                            "*** 予想終了（" + dispList.Count.ToString() + "/"
-                            + intExpMaxCnt.ToString() + "）***";
-                    }));
+                    SetStatusMsg(
+                        "*** 予想終了（" + dispList.Count.ToString() + "/"
+                        + intExpMaxCnt.ToString() + "）***");
                 }
 
                 // SetDisp fills only as many rows as the list holds. With 3 picks, rows 4 and 5
@@ -401,11 +389,7 @@ namespace NumbersBrowser.Four
             for (int i = 1; i <= pExpMaxCnt; i++)
             {
                 //状態メッセージ
-                this.Invoke(new MyDelegate(delegate
-                {
-                    this.StatusMsg.Text = "*** 予想中（" + (i - 1).ToString() + "/"
-                        + pExpMaxCnt + "） ***";
-                }));
+                SetStatusMsg("*** 予想中（" + (i - 1).ToString() + "/" + pExpMaxCnt + "） ***");
 
                 // Each outer pass keeps drawing random picks until one passes every enabled
                 // filter. The loop has no try limit, so it ends only on a match or when cancelled.

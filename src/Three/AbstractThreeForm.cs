@@ -45,5 +45,14 @@ namespace NumbersBrowser.Three
             statusStrip.Dock = DockStyle.Bottom;
             Controls.Add(statusStrip);
         }
+
+        /// <summary>
+        /// ステータスバーのメッセージを画面のスレッドで書き換える（予想スレッドから呼ぶ）
+        /// </summary>
+        /// <param name="text">メッセージ</param>
+        protected void SetStatusMsg(string text)
+        {
+            Invoke((MethodInvoker)delegate { StatusMsg.Text = text; });
+        }
     }
 }

@@ -449,10 +449,7 @@ namespace NumbersBrowser.Three
                 // 入力チェック
                 if (PatternExpectCheck() == false)
                 {
-                    this.Invoke(new MyDelegate(() =>
-                    {
-                        StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
-                    }));
+                    SetStatusMsg("*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***");
                     return;
                 }
 
@@ -470,19 +467,13 @@ namespace NumbersBrowser.Three
                 {
                     if (dispList.Count == 0)
                     {
-                        this.Invoke(new MyDelegate(() =>
-                        {
-                            StatusMsg.Text = "*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***";
-                        }));
+                        SetStatusMsg("*** 予想中止（0/" + intExpMaxCnt.ToString() + "）***");
                         CmnMessage.ShowMsg("MSG018", null);
                         return;
                     }
                     else
                     {
-                        this.Invoke(new MyDelegate(() =>
-                        {
-                            StatusMsg.Text = "*** 予想中止（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
-                        }));
+                        SetStatusMsg("*** 予想中止（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***");
                         // intAddMode is fixed at 1 above, so only the "表示" wording is used.
                         if (intAddMode == 1)
                         {
@@ -496,10 +487,7 @@ namespace NumbersBrowser.Three
                 }
                 else
                 {
-                    this.Invoke(new MyDelegate(() =>
-                    {
-                        StatusMsg.Text = "*** 予想終了（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***";
-                    }));
+                    SetStatusMsg("*** 予想終了（" + dispList.Count.ToString() + "/" + intExpMaxCnt.ToString() + "）***");
                 }
 
 
@@ -607,10 +595,7 @@ namespace NumbersBrowser.Three
             for (int i = 0; i < pExpMaxCnt; i++)
             {
                 // ステータスバー更新
-                this.Invoke(new MyDelegate(() =>
-                {
-                    StatusMsg.Text = "*** 予想中（" + i.ToString() +"/" + pExpMaxCnt + "） ***";
-                }));
+                SetStatusMsg("*** 予想中（" + i.ToString() +"/" + pExpMaxCnt + "） ***");
  
                 // 重複チェック用 True：OK,False：NG （大丈夫だったらループを抜ける）
                 bool chkFlg = false;
